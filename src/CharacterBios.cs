@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using UnityEngine;
+using Sirenix.OdinInspector;
+
+/// <summary>
+/// Serialized wrapper so the list can be saved and loaded through SaveSystem under one key.
+/// </summary>
+[System.Serializable]
+public class CharacterBios
+{
+    public List<CharacterBiosScriptableObject> bios = new List<CharacterBiosScriptableObject>(); // To modify in the inspector
+}
