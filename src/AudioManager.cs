@@ -58,8 +58,9 @@ public class AudioManager : MonoBehaviour
 
     /// <summary>
     /// The transform parameter is a world position; it only matters when spatialBlend is above 0.
+    /// A transitionTime above 0 fades the new source in from silence to its volume.
     /// </summary>
-    public void PlaySound(AudioClip clip, AudioType type = AudioType.SFX, bool isLooping = false, float _volume = 1, float _pitch = 1, float spatialBlend = 0, Vector3 transform = new Vector3())
+    public void PlaySound(AudioClip clip, AudioType type = AudioType.SFX, bool looping = false, float volume = 1, float pitch = 1, float spatialBlend = 0, Vector3 transform = new Vector3(), float transitionTime = 0)
     {
         GameObject audioObj = Instantiate(audioObjPrefab);
         audioObj.name = "Audio: " + clip.name;
@@ -77,9 +78,9 @@ public class AudioManager : MonoBehaviour
                 break;
         }
         aud.clip = clip;
-        aud.volume = _volume;
-        aud.pitch = _pitch;
-        aud.loop = isLooping;
+        aud.volume = transitionTime > 0 ? 0 : volume;
+        aud.pitch = pitch;
+        aud.loop = looping;
         aud.spatialBlend = spatialBlend;
         aud.Play();
         if (type == AudioType.SFX)
@@ -91,9 +92,13 @@ public class AudioManager : MonoBehaviour
         }
         // Non-looping sounds destroy themselves after clip.length seconds; looping ones live until
         // a Stop or Fade call.
-        if (!isLooping)
+        if (!looping)
         {
             StartCoroutine(DestroyAudioObj(audioObj, clip.length));
+        }
+        if (transitionTime > 0)
+        {
+            ActionList.instance.Add(new ActionList.LerpVolume(audioObj, volume, transitionTime));
         }
         aud.Play();
     }

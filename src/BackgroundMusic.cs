@@ -1,7 +1,4 @@
 using UnityEngine;
-using Sirenix.OdinInspector;
-using Sirenix.Serialization;
-using Sirenix.Utilities;
 
 /// <summary>
 /// Starts defaultBGM as looping background music once the scene begins.

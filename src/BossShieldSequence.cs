@@ -1,13 +1,13 @@
 using UnityEngine;
 using UnityEngine.Assertions;
 using Unity.Mathematics;
-using static Actions;
+using Actions;
 
 public class BossShieldSequence : MonoBehaviour
 {
     public static BossShieldSequence Instance;
 
-    private ActionList ActionList = new();
+    private Actions.ActionList ActionList = new();
 
     /// <summary>
     /// True while any queued camera or dialogue step is still pending.

@@ -16,7 +16,7 @@ public class CameraPostProcessing : MonoBehaviour
     public Material JaggedBorderMaterial;
     public Material LineBorderMaterial;
 
-    private ActionList ActionList = new ActionList();
+    private Actions.ActionList ActionList = new Actions.ActionList();
 
     private void Awake()
     {
@@ -85,6 +85,11 @@ public class CameraPostProcessing : MonoBehaviour
     {
         SetVinetteIntensity(0f, peak, durationIn, easingIn, delay);
         SetVinetteIntensity(peak, 0f, durationOut, easingOut, durationIn + delay);
+    }
+
+    public void SetVinetteIntensity(float start, float finish, float duration)
+    {
+        SetVinetteIntensity(start, finish, duration, new EasingLinear());
     }
 
     public void SetVinetteIntensity(float start, float finish, float duration, IEasing easing, float delay = 0f)

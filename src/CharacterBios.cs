@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Sirenix.OdinInspector;
 
 /// <summary>
 /// Serialized wrapper so the list can be saved and loaded through SaveSystem under one key.

@@ -19,7 +19,7 @@ public class CombatManager : MonoBehaviour
     GameObject standoffControllerInstance;
 
     [HideInInspector] public bool inStandoff;
-    public Action standOffTriggered;
+    public System.Action standOffTriggered;
     public float CombatSpeedModifier = 1;
 
     /// <summary>

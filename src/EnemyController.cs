@@ -74,7 +74,7 @@ public class EnemyController : MonoBehaviour
                 isDelaying = true;
             }
 
-            if (currentThemedAttack != null && currentThemedAttack.GetCurrentState() != ThemedAttackBase.AttackState.NONE)
+            if (currentThemedAttack != null && currentThemedAttack.GetCurrentState() != ThemedAttackBase.ThemedAttackState.Idle)
             {
                 currentThemedAttack?.Update();
             }
@@ -101,7 +101,7 @@ public class EnemyController : MonoBehaviour
         if (!shooting.enabled) return;
 
         // A new themed attack is rolled only when none is running and its start timer has elapsed.
-        if (currentThemedAttack == null || currentThemedAttack.GetCurrentState() == ThemedAttackBase.AttackState.NONE)
+        if (currentThemedAttack == null || currentThemedAttack.GetCurrentState() == ThemedAttackBase.ThemedAttackState.Idle)
         {
             if (themedAttackTimer <= 0)
             {

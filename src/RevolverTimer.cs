@@ -63,12 +63,12 @@ public class RevolverTimer : MonoBehaviour
     public float BulletBackAlpha = 0.8f;
 
     private BulletTimerOption[] Options = Array.Empty<BulletTimerOption>();
-    private ActionList ActionList = new();
+    private Actions.ActionList ActionList = new();
 
     private void Awake()
     {
         Instance = this;
-        ActionList = new ActionList();
+        ActionList = new Actions.ActionList();
 
         CanvasGroup = GetComponent<CanvasGroup>();
         RevolverTimerBulletQueue = GetComponentInChildren<RevolverTimerBulletQueue>();

@@ -22,12 +22,12 @@ public class StorySequencePlayer : MonoBehaviour
 
     public void PlaySequence()
     {
-        StorySequenceSystem.instance.PlaySequence(sequence);
-        // Subscribed after PlaySequence, so an empty sequence, which never raises
-        // onSequenceFinish, leaves this handler waiting.
+        // Subscribed before PlaySequence, so a sequence that finishes inside that call still
+        // runs postSequenceEvents; an empty sequence never raises onSequenceFinish.
         StorySequenceSystem.instance.onSequenceFinish += Instance_onSequenceFinish;
-
         ActionsManager.instance.storySequenceActive?.Invoke(true);
+
+        StorySequenceSystem.instance.PlaySequence(sequence);
     }
 
     protected virtual void Instance_onSequenceFinish()

@@ -8,7 +8,7 @@ public class UpdateBio : SSEvent
 {
     public string charID;
     /// <summary>
-    /// -1 means leave unchanged; TraitType.None does the same for the trait.
+    /// -1 means leave unchanged; TraitType.Empty does the same for the trait.
     /// </summary>
     public int nameNewStatus = -1;
     public int descriptionNewStatus = -1;
@@ -29,7 +29,7 @@ public class UpdateBio : SSEvent
             CharacterBioManager.Instance.UpdateCharacterName(charID, nameNewStatus, showNotification);
         }
 
-        if(updateTrait.trait != TraitType.None)
+        if(updateTrait.trait != TraitType.Empty)
         {
             CharacterBioManager.Instance.UpdateCharacterBioTrait(charID, updateTrait.trait, updateTrait.newStatus, showNotification);
         }

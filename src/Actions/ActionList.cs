@@ -226,8 +226,8 @@ namespace Actions
 	}
 	public class RotateOffsetAction : Action
 	{
-		quaternion Start = quaternion.identity;
-		quaternion Finish = quaternion.identity;
+		quaternion Start = Unity.Mathematics.quaternion.identity;
+		quaternion Finish = Unity.Mathematics.quaternion.identity;
 		public quaternion Offset;
 
 		public RotateOffsetAction(GameObject actionObject, quaternion offset, float duration, float delay, IEasing easing)
@@ -383,6 +383,14 @@ namespace Actions
 			Duration = duration;
 			Delay = delay;
 			Easing = easing;
+		}
+		public UIFadeAction(CanvasGroup actionObject, float start, float finish, float duration)
+			: this(actionObject, start, finish, duration, 0, new EasingLinear())
+		{
+		}
+		public UIFadeAction(CanvasGroup actionObject, float finish, float duration)
+			: this(actionObject, finish, duration, 0, new EasingLinear())
+		{
 		}
 		public UIFadeAction(CanvasGroup actionObject, float finish, float duration, float delay, IEasing easing)
 		{

@@ -20,12 +20,12 @@ namespace Actions
                 return n1 * (percent -= 1.5f / d1) * percent + 0.75f;
             }
             
-            if (percent < 2 / d1)
+            if (percent < 2.5f / d1)
             {
-                return n1 * (percent -= 2.25f / d1) * percent + 0.8f;
+                return n1 * (percent -= 2.25f / d1) * percent + 0.9375f;
             }
             
-            return n1 * (percent -= 2.265f / d1) * percent + 0.9f;
+            return n1 * (percent -= 2.625f / d1) * percent + 0.984375f;
         }
     }
 }

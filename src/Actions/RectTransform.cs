@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using Unity.Mathematics;
 using static Unity.Mathematics.math;
 
 namespace Actions

@@ -14,7 +14,7 @@ namespace ClueSelection
 
         private TrailRenderer TrailRenderer;
         private ParticleSystem SparkParticleSystem;
-        ActionList ActionList = new ActionList();
+        Actions.ActionList ActionList = new Actions.ActionList();
 
         public ParticleSystem TrailParticleSystem;
 
@@ -60,7 +60,7 @@ namespace ClueSelection
                 TrailParticleSystem.Stop(true, ParticleSystemStopBehavior.StopEmitting);
         }
 
-        public void ExecutePath(ClueBulletPath clueBulletPath, ActionList actionList, float delay = 0, bool isBlocking = false)
+        public void ExecutePath(ClueBulletPath clueBulletPath, Actions.ActionList actionList, float delay = 0, bool isBlocking = false)
         {
             TrailRenderer.enabled = false;
             // With an empty path nothing is queued and the trail renderer stays disabled.

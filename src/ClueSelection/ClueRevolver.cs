@@ -7,7 +7,7 @@ namespace ClueSelection
     public class ClueRevolver : MonoBehaviour
     {
         public static ClueRevolver Instance;
-        ActionList ActionList = new ActionList();
+        Actions.ActionList ActionList = new Actions.ActionList();
 
         public RectTransform RectTransform { get; private set; }
         public CanvasGroup CanvasGroup { get; private set; }

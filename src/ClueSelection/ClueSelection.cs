@@ -18,7 +18,7 @@ namespace ClueSelection
     {
         public static ClueSelection Instance;
 
-        public ActionList ActionList;
+        public Actions.ActionList ActionList;
 
         public int CylinderCount = 6;
         public float CylinderRadius = 100;
@@ -251,7 +251,7 @@ namespace ClueSelection
         private void Awake()
         {
             Instance = this;
-            ActionList = new ActionList();
+            ActionList = new Actions.ActionList();
             ClueSelectionCanvasGroup = GetComponent<CanvasGroup>();
 
             // Anchors are spaced evenly and placed clockwise, because the angle is negated; index

@@ -1,7 +1,6 @@
 using Actions;
 using UnityEngine.InputSystem;
 using UnityEngine;
-using UISelection;
 
 namespace ClueSelection
 {
@@ -14,7 +13,7 @@ namespace ClueSelection
         [SerializeField]
         public CombatPhase combatPhase;
 
-        private ActionList Actionlist = new ActionList();
+        private Actions.ActionList Actionlist = new Actions.ActionList();
 
         private bool canSelect;
 

@@ -14,7 +14,7 @@ namespace Spashscreen
     {
         #region Variables
 
-        private ActionList actionList = new ActionList();
+        private Actions.ActionList actionList = new Actions.ActionList();
 
         private CanvasGroup[] canvasGroups;
         private int currentCanvasGroup;

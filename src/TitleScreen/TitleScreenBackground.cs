@@ -11,7 +11,7 @@ namespace TitleScreen
     {
         #region Variables
         
-        private ActionList actionList = new ActionList();
+        private Actions.ActionList actionList = new Actions.ActionList();
 
         public float WobbleScaling;
         public float WobbleSpeed = 1;

@@ -13,7 +13,7 @@ namespace TitleScreen
     {
         #region Variables
 
-        private ActionList actionList = new ActionList();
+        private Actions.ActionList actionList = new Actions.ActionList();
 
         public GameObject cdaPanel;
 

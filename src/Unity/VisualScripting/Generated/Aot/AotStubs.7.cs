@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// carries its own Preserve so the linker keeps it without relying on any caller.
     /// </summary>
     [Preserve()]
-    public class AotStubs
+    public partial class AotStubs
     {
         
         /// <summary>
