@@ -98,6 +98,39 @@ namespace UnityEngine
             return go;
         }
 
+        /// <summary>
+        /// Gives serialized fields the values Unity's serializer leaves in a new object: no null string,
+        /// list, array or serializable class.
+        /// </summary>
+        internal static void FillSerialized(object target, int depth = 0)
+        {
+            for (var type = target.GetType(); type != null && type.Assembly != standIn; type = type.BaseType)
+            {
+                foreach (var f in type.GetFields(Fields))
+                {
+                    if (!IsSerialized(f) || f.GetValue(target) != null)
+                    {
+                        continue;
+                    }
+                    Type t = f.FieldType;
+                    if (t == typeof(string))
+                    {
+                        f.SetValue(target, "");
+                    }
+                    else if (t.IsArray)
+                    {
+                        f.SetValue(target, Array.CreateInstance(t.GetElementType(), 0));
+                    }
+                    else if (!typeof(Object).IsAssignableFrom(t) && !t.IsValueType && depth < 7)
+                    {
+                        var value = New(t);
+                        FillSerialized(value, depth + 1);
+                        f.SetValue(target, value);
+                    }
+                }
+            }
+        }
+
         static object New(Type type)
         {
             try

@@ -64,6 +64,7 @@ namespace UnityEngine
                 return transform;
             }
             var component = (Component)Activator.CreateInstance(type, true);
+            Cloner.FillSerialized(component);
             component.gameObjectValue = this;
             components.Add(component);
             if (Live)
@@ -333,6 +334,7 @@ namespace UnityEngine
         public static ScriptableObject CreateInstance(Type type)
         {
             var so = (ScriptableObject)Activator.CreateInstance(type, true);
+            Cloner.FillSerialized(so);
             so.name = "";
             Engine.SendMessage(so, "Awake");
             Engine.SendMessage(so, "OnEnable");

@@ -1,0 +1,34 @@
+using System;
+using System.IO;
+using UnityEngine;
+using UnityEngine.InputSystem;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Base of every test: a fresh engine (scenes, time, input, preferences) in the story scene, with save files
+/// under a temporary folder of the test's own.
+/// </summary>
+public abstract class EngineTest : IDisposable
+{
+    protected readonly string dataPath = Path.Combine(Path.GetTempPath(), "program-tests-" + Guid.NewGuid().ToString("N"));
+
+    protected EngineTest()
+    {
+        EngineHost.Reset("Story");
+        Directory.CreateDirectory(dataPath);
+        EngineHost.PersistentDataPath = dataPath;
+    }
+
+    public void Dispose()
+    {
+        EngineHost.Reset();
+        Directory.Delete(dataPath, true);
+    }
+
+    /// <summary>The context PlayerInput hands over when an action's button goes down.</summary>
+    protected static InputAction.CallbackContext Started => EngineHost.Context(InputActionPhase.Started);
+
+    protected static InputAction.CallbackContext Performed(object value = null) => EngineHost.Context(InputActionPhase.Performed, value);
+}
