@@ -23,8 +23,12 @@ public abstract class EngineTest : IDisposable
 
     public void Dispose()
     {
+        string exceptions = string.Join("\n", System.Linq.Enumerable.Select(
+            System.Linq.Enumerable.Where(EngineHost.Logs, l => l.type == LogType.Exception), l => l.message));
         EngineHost.Reset();
         Directory.Delete(dataPath, true);
+        // Unity logs an exception in a script's message and goes on; a test fails on any.
+        Assert.True(exceptions.Length == 0, "A script threw during the test:\n" + exceptions);
     }
 
     /// <summary>The context PlayerInput hands over when an action's button goes down.</summary>

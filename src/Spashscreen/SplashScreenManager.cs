@@ -80,10 +80,10 @@ namespace Spashscreen
             // fade in logoImage
             actionList.AddAction(new UIFadeAction(canvasGroup, 1f, FadeInDuration, 0, new EasingInOutQuart()));
 
-            // wait 'FadeInDuration' seconds
+            // wait 'FadeInDuration' seconds, then hold for 'SplashScreenDisplayTime'
             actionList.AddAction(new EmptyAction
                                      {
-                                         Duration = FadeInDuration,
+                                         Duration = FadeInDuration + SplashScreenDisplayTime,
                                          Delay = 0,
                                          Blocking = true
                                      });

@@ -90,7 +90,7 @@ namespace UnityEngine
                 }
                 foreach (var c in go.components.ToList())
                 {
-                    if (c is T t && !c.destroyed && (includeInactive || !(c is Behaviour b) || b.enabled))
+                    if (c is T t && !c.destroyed)
                     {
                         yield return t;
                     }
@@ -148,8 +148,9 @@ namespace UnityEngine
             }
             catch (TargetInvocationException e)
             {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-                throw;
+                // As in Unity, an exception in one script's message is logged and the frame goes on.
+                Debug.LogException(e.InnerException);
+                return;
             }
             if (result is IEnumerator routine && target is MonoBehaviour mb)
             {
@@ -336,11 +337,13 @@ namespace UnityEngine
                 {
                     more = c.routine.MoveNext();
                 }
-                catch
+                catch (Exception e)
                 {
+                    // As in Unity, the exception is logged and only this coroutine stops.
                     c.done = true;
                     coroutines.Remove(c);
-                    throw;
+                    Debug.LogException(e);
+                    return;
                 }
                 if (!more)
                 {

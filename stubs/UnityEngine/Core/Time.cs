@@ -92,6 +92,11 @@ namespace UnityEngine
             Write(LogType.Error, message);
         }
 
+        public static void LogException(Exception exception)
+        {
+            Write(LogType.Exception, exception);
+        }
+
         static void ResetStandIn()
         {
             logs.Clear();

@@ -37,12 +37,24 @@ namespace UnityEngine.Events
             {
                 if (!(d.Target is Object o) || o)
                 {
-                    d.DynamicInvoke(args);
+                    Run(d, args);
                 }
             }
             foreach (var d in new List<Delegate>(runtime))
             {
+                Run(d, args);
+            }
+        }
+
+        static void Run(Delegate d, object[] args)
+        {
+            try
+            {
                 d.DynamicInvoke(args);
+            }
+            catch (System.Reflection.TargetInvocationException e)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
             }
         }
     }
