@@ -43,6 +43,7 @@ public static class StoryScene
         {
             var obj = new GameObject(panel);
             obj.transform.SetParent(canvas.transform);
+            obj.SetActive(panel != "controlsPanel" && panel != "optionsPanel" && panel != "storyModePanel" && panel != "destructiveAction");
             EngineHost.Set(pauseMenu, panel, obj);
         }
         pause.SetActive(true);
@@ -123,6 +124,7 @@ public static class StoryScene
         }
         var fullscreen = Child<RawImage>(root, "FullscreenImage").gameObject;
         fullscreen.AddComponent<CanvasGroup>().alpha = 0;
+        fullscreen.SetActive(false);
         EngineHost.Set(portraits, "fullscreenImage", fullscreen);
     }
 }

@@ -151,10 +151,8 @@ public class AudioManager : MonoBehaviour
             if (aud != null)
             {
                 ActionList.instance.Add(new ActionList.LerpVolume(aud.gameObject, 1, timer));
-                DestroyAudioObj(aud.gameObject, timer);
             }
         }
-        currentPlayingBGM.Clear();
     }
 
     public void FadeInAllSFX(float timer = 0.5f)
@@ -164,10 +162,8 @@ public class AudioManager : MonoBehaviour
             if (aud != null)
             {
                 ActionList.instance.Add(new ActionList.LerpVolume(aud.gameObject, 1, timer));
-                DestroyAudioObj(aud.gameObject, timer);
             }
         }
-        currentPlayingSFX.Clear();
     }
 
     /// <summary>

@@ -113,7 +113,7 @@ public static class BlastFunctions
             BulletEmitter.BulletSpawnInfo bulletData = new BulletEmitter.BulletSpawnInfo
             {
                 aimType = BulletEmitter.BulletAimType.AimAtPlayer,
-                angleDegrees = i * (360 / blast.bulletCount),
+                angleDegrees = i * (360f / blast.bulletCount),
                 bulletSpeed = blast.bulletSpeed,
                 relativeOrigin = BulletEmitter.RelativeOrigin.RelativeToEmitter
             };

@@ -65,8 +65,8 @@ public class BossShieldSequence : MonoBehaviour
                 return;
             }
             this.preStandoffDialoguePlaying = true;
-            StorySequenceSystem.instance.PlaySequence(CombatManager.instance.currentPhase.preStandoffSequence);
             StorySequenceSystem.instance.onSequenceFinish += StopPreStandoffDialogue;
+            StorySequenceSystem.instance.PlaySequence(CombatManager.instance.currentPhase.preStandoffSequence);
         }));
         // Blocks while the pre-standoff dialogue plays; the flag is cleared by onSequenceFinish.
         this.ActionList.AddAction(new Actions.WaitUntilAction(() =>

@@ -48,9 +48,9 @@ public class CharacterBiosScriptableObject : ScriptableObject {
     }
 
     public string GetCurrentName() {
-        // The saved progress is keyed by the first name in the list, and its value indexes
-        // charName, so it must stay below charName.Count.
-        return charName[SaveSystem.instance.LoadInt("CharacterProgress_" + charName[0])];
+        // The saved name index is keyed by charID, and its value indexes charName, so it must stay
+        // below charName.Count.
+        return charName[SaveSystem.instance.LoadInt("Bio_Name_" + charID)];
     }
 
     /// <summary>

@@ -44,10 +44,10 @@ public class CombatStart : MonoBehaviour
     IEnumerator DelayedIntroSequence()
     {
         yield return new WaitForSeconds(1.0f);
-        StorySequenceSystem.instance.PlaySequence(CombatManager.instance.currentPhase.introSequence);
-        // Subscribes after PlaySequence. A sequence that finishes synchronously inside that call
-        // would never reach BeginCountdown.
+        // Subscribes before PlaySequence, so a sequence that finishes synchronously inside that call
+        // still reaches BeginCountdown.
         StorySequenceSystem.instance.onSequenceFinish += OnIntroSequenceFinish;
+        StorySequenceSystem.instance.PlaySequence(CombatManager.instance.currentPhase.introSequence);
     }
 
     void OnIntroSequenceFinish()

@@ -217,7 +217,7 @@ public class DialogueController : MonoBehaviour
                             intensity, fadeTime);
                         break;
                     default:
-                        Debug.LogWarning($"Unknown dialogue event {substrings}");
+                        Debug.LogWarning($"Unknown dialogue event {substrings[0]}");
                         break;
                 }
                 // Index is not advanced. The character that now sits at this position is handled

@@ -15,7 +15,7 @@ public class DialogueSystem : MonoBehaviour
     [SerializeField] private GameObject portraitManagerObject;
     private DialogueController controller;
     private DialogueObject currentDialogue = null;
-    private bool enableInteractionOnEnd;
+    private bool enableInteractionOnEnd = true;
 
     public delegate void OnDialogueFinish();
 

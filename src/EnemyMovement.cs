@@ -79,7 +79,8 @@ public class EnemyMovement : MonoBehaviour
         }
         // The charge aims at the player's position at the moment of the call and does not track
         // them afterwards.
-        ActionList.instance.Add(new ActionList.MoveAction(gameObject, player.transform.position, duration, ActionList.EaseInOut));
+        moveAction = new ActionList.MoveAction(gameObject, player.transform.position, duration, ActionList.EaseInOut);
+        ActionList.instance.Add(moveAction);
     }
 
     void SplineMovement(List<Vector2> path, float duration)

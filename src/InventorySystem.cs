@@ -76,15 +76,15 @@ public class InventorySystem : MonoBehaviour
         bool wasEnabled = InventoryController.Instance.GetEnabled();
         InventoryController.Instance.SetEnabled(!wasEnabled, false);
        
-        // Interaction is switched off when the inventory was open before this toggle and back on
+        // Interaction is switched back on when the inventory was open before this toggle and off
         // when it was closed.
         if (wasEnabled)
         {
-            InteractionSystem.instance.DisableInteract();
+            InteractionSystem.instance.EnableInteract();
         }
         else
         {
-            InteractionSystem.instance.EnableInteract();
+            InteractionSystem.instance.DisableInteract();
         }
     }
 

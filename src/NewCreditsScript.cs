@@ -103,6 +103,7 @@ public class NewCreditsScript : MonoBehaviour
         {
             Debug.Log("What");
             SceneTransitionManager.instance.StartSceneChange("TitleScreen", "#000000", 0.5f);
+            enabled = false;
             return;
         }
         // Re-pauses the game that Start had unpaused, since these credits were shown over it.

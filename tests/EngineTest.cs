@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using Xunit;
@@ -17,6 +18,10 @@ public abstract class EngineTest : IDisposable
     protected EngineTest()
     {
         EngineHost.Reset("Story");
+        // The game's own statics start as in a fresh run.
+        ActionList.Speed = 1;
+        typeof(CombatStart).GetField("combatPhaseCount", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, 0);
+        typeof(ClueSelection.StandoffController).GetField("combatCount", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, 0);
         Directory.CreateDirectory(dataPath);
         EngineHost.PersistentDataPath = dataPath;
     }

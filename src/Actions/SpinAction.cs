@@ -65,7 +65,7 @@ namespace Actions
             var qf = SignedAngleAroundAxis(TargetRotation, quaternion.identity, -axis);
 
 
-            var target = ExtraToTargetRadians(q0, qf, Revolutions) * math.sign(Revolutions);
+            var target = ExtraToTargetRadians(q0, qf, Revolutions) * (Revolutions >= 0 ? 1 : -1);
             return 2 * math.PI * Revolutions + (float)target;
         }
         /// <summary>

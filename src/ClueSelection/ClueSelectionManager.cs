@@ -121,7 +121,7 @@ namespace ClueSelection
             ActionList.AddAction( new ActionEvent(() =>
             {
                 ClueRevolver.Instance?.Spin();
-            }, closeDuration + 0.1f, 0f, false));
+            }, 0f, closeDuration + 0.1f, false));
 
             ActionList.AddAction( new EventAction(() => 
             {
@@ -309,7 +309,7 @@ namespace ClueSelection
 
             // Blocks until the shield's own action list empties, so the hold below starts after
             // the impact animation ends.
-            ActionList.AddAction( new WaitUntilAction(() => BossShield.Instance.ActionList.Actions.Count == 0));
+            ActionList.AddAction( new WaitUntilAction(() => BossShield.Instance.ActionList.Actions.Count != 0));
 
             // Time Holdup
             ActionList.AddAction(
@@ -344,7 +344,7 @@ namespace ClueSelection
 
             // ExecutePath appends its movement to this same list, so the effects below follow the
             // bullet's travel.
-            ClueBulletTrail.ExecutePath(ClueBulletPath, ActionList);
+            ClueBulletTrail.ExecutePath(ClueBulletPath, ActionList, 0, true);
 
             ActionList.AddAction(new EventAction(() => 
             {
@@ -484,7 +484,7 @@ namespace ClueSelection
         {  
             // Waits until the queue is empty. Because this runs as an action, the jagged border
             // fade and end event below come after every earlier effect.
-            ActionList.AddAction( new WaitUntilAction(() => ActionList.Actions.Count == 0));
+            ActionList.AddAction( new WaitUntilActionsFinished(ActionList));
             ActionList.AddAction(new EventAction(() => 
             {
                 CameraPostProcessing.Instance.SetJaggedBorderAlpha(0f, 0.5f, new EasingOutQuad(), 0f);

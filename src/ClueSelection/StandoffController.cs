@@ -177,8 +177,8 @@ namespace ClueSelection
             ClueSelectionManager.Instance.OnAttackSequenceEndedEvent -= OnWrongSelection;
         
             //PlayCut
-            StorySequenceSystem.instance.PlaySequence(combatPhase.GetWrongSequence(selectedOption));
             StorySequenceSystem.instance.onSequenceFinish += OnWrongSelectionEnd;
+            StorySequenceSystem.instance.PlaySequence(combatPhase.GetWrongSequence(selectedOption));
         }
 
         private void OnWrongSelectionEnd()
@@ -200,8 +200,8 @@ namespace ClueSelection
             ClueSelectionManager.Instance.OnAttackSequenceEndedEvent -= OnCorrectSelection;
 
             //PlayCut 
-            StorySequenceSystem.instance.PlaySequence(combatPhase.GetCorrectSequence(selectedOption));
             StorySequenceSystem.instance.onSequenceFinish += OnCorrectSelectionEnd;
+            StorySequenceSystem.instance.PlaySequence(combatPhase.GetCorrectSequence(selectedOption));
         }
 
         private void OnCorrectSelectionEnd()

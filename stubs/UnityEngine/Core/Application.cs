@@ -173,14 +173,18 @@ namespace UnityEngine
             return null;
         }
 
+        /// <summary>The project's Resources/ folder, above the program or the working folder.</summary>
         static string FindFolder()
         {
-            for (var dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent)
+            foreach (var start in new[] { AppContext.BaseDirectory, Directory.GetCurrentDirectory() })
             {
-                string candidate = Path.Combine(dir.FullName, "Resources");
-                if (Directory.Exists(candidate) && File.Exists(Path.Combine(dir.FullName, "README.md")))
+                for (var dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
                 {
-                    return folder = candidate;
+                    string candidate = Path.Combine(dir.FullName, "Resources");
+                    if (Directory.Exists(candidate) && File.Exists(Path.Combine(dir.FullName, "README.md")))
+                    {
+                        return folder = candidate;
+                    }
                 }
             }
             return null;

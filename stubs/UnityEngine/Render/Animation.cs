@@ -47,6 +47,12 @@ namespace UnityEngine
         {
             return new AnimatorStateInfo(stateLengths.TryGetValue(layerIndex, out float length) ? length : 0f);
         }
+
+        // keepAnimatorStateOnDisable is false by default: disabling clears the controller's state and parameters.
+        void OnDisable()
+        {
+            bools.Clear();
+        }
     }
 
     public sealed class Animation : Behaviour
