@@ -11,7 +11,7 @@ using Speaker = DialogueObject.DialogueLine.Speaker;
 public class ChoiceTests : EngineTest
 {
     /// <summary>The scene's ChoiceSystem with its window, button and exit-button prefabs, and the UI's EventSystem.</summary>
-    public static void BuildChoiceSystem()
+    internal static void BuildChoiceSystem()
     {
         StoryScene.Add<EventSystem>("EventSystem");
         var button = EngineHost.Prefab("ChoiceButton", go =>
@@ -66,7 +66,7 @@ public class ChoiceTests : EngineTest
 
     static string Label(Button b) => b.GetComponentInChildren<TextMeshProUGUI>().text;
 
-    public static void Click(string label)
+    internal static void Click(string label)
     {
         var button = Buttons.Single(b => Label(b).Contains(label));
         Assert.True(button.interactable);

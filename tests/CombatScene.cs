@@ -15,29 +15,18 @@ public static class CombatScene
     public static void Register(string sceneName, GameObject standoffPrefab = null)
     {
         EngineHost.RegisterScene(sceneName, () => Build(standoffPrefab));
-        // The repo's Resources/ placeholders are not found from a build outside the repo (--artifacts-path).
-        EngineHost.RegisterAsset("SFX/sfx_combat_transition", Clip("sfx_combat_transition"));
-        EngineHost.RegisterAsset("BGM/mus_standoff", Clip("mus_standoff"));
-    }
-
-    /// <summary>A new app session for the statics that live across scenes: the tutorial shows again and the
-    /// action speed is back to 1.</summary>
-    public static void FreshSession()
-    {
-        typeof(CombatStart).GetField("combatPhaseCount", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, 0);
-        ActionList.Speed = 1;
     }
 
     /// <summary>Loads the registered combat scene as GameManager does, with the phase set before Start, then
-    /// closes the tutorial and gives the start input.</summary>
+    /// closes the tutorial if shown and gives the start input.</summary>
     public static void Begin(CombatPhase phase, GameObject standoffPrefab = null)
     {
-        FreshSession();
         Register("Combat", standoffPrefab);
         EngineHost.LoadScene("Combat");
         CombatManager.instance.currentPhase = phase;
         EngineHost.Step();
-        Object.FindFirstObjectByType<TutorialMenu>().CloseTutorialMenu();
+        // The tutorial window shows on the first combat of a run only.
+        Object.FindFirstObjectByType<TutorialMenu>()?.CloseTutorialMenu();
         Object.FindFirstObjectByType<CombatStart>().StartCombatPhase(EngineHost.Context(InputActionPhase.Performed));
         EngineHost.Step();
     }

@@ -65,7 +65,6 @@ public class CombatTests : EngineTest
     /// starts the phase with the start input.</summary>
     void EnterCombat(SSE_StartCombat start)
     {
-        CombatScene.FreshSession();
         CombatScene.Register("Combat");
         EngineHost.RegisterScene("Story", BuildStory);
         BuildStory();

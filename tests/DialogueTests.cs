@@ -42,7 +42,7 @@ public class DialogueTests : EngineTest
     static bool Visible(string obj) => Controller.transform.Find("DialogueBox/" + obj).gameObject.activeSelf;
 
     /// <summary>The player skips the dialogue on screen.</summary>
-    public static void Skip()
+    internal static void Skip()
     {
         DialogueSystem.instance.SkipDialogue(EngineHost.Context(UnityEngine.InputSystem.InputActionPhase.Started));
         EngineHost.Step();

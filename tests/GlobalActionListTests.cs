@@ -7,11 +7,6 @@ public class GlobalActionListTests : EngineTest
 {
     static void Near(float expected, float actual, float tolerance = 1e-4f) => Assert.InRange(actual, expected - tolerance, expected + tolerance);
 
-    public GlobalActionListTests()
-    {
-        ActionList.Speed = 1; // a static of the game's: a scene load does not reset it
-    }
-
     [Fact]
     public void MoveWaitsItsDelayThenEasesToTheDestinationKeepingZ()
     {

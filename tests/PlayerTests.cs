@@ -95,4 +95,26 @@ public class PlayerTests : EngineTest
         Assert.Equal(2, player.Health.GetHealth());
         Assert.Equal(2, enemyHealth.GetHealth());
     }
+
+    [Fact]
+    public void HealthCanvasShowsOneHeartPerLife()
+    {
+        var go = new GameObject("HealthCanvas");
+        go.SetActive(false);
+        var canvas = go.AddComponent<HealthCanvas>();
+        for (int i = 0; i < 3; i++)
+        {
+            var heart = new GameObject("Heart" + i);
+            heart.transform.SetParent(go.transform);
+            canvas.hearts.Add(heart);
+        }
+        go.SetActive(true);
+        EngineHost.Step();
+        Assert.All(canvas.hearts, h => Assert.True(h.activeSelf));
+
+        // Its graph writes the player's health here.
+        canvas.CurrentHealth = 1;
+        EngineHost.Step();
+        Assert.Equal(new[] { true, false, false }, canvas.hearts.ConvertAll(h => h.activeSelf));
+    }
 }

@@ -29,11 +29,6 @@ public class StandoffTests : EngineTest
 
     readonly List<string> log = new List<string>();
 
-    public StandoffTests()
-    {
-        // A new app session: the standoff tutorial shows again.
-        typeof(StandoffController).GetField("combatCount", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, 0);
-    }
 
     StorySequence Sequence(string name)
     {

@@ -62,7 +62,7 @@ public class StoryEventTests : EngineTest
     }
 
     /// <summary>GameManager and SceneTransitionManager (its overlay prefab: a CanvasGroup with an Image child).</summary>
-    public static void BuildManagers()
+    internal static void BuildManagers()
     {
         StoryScene.Add<GameManager>("GameManager");
         var obj = new GameObject("SceneTransitionManager");
@@ -293,7 +293,6 @@ public class StoryEventTests : EngineTest
     {
         StoryScene.Build();
         BuildManagers();
-        EngineHost.RegisterAsset("SFX/sfx_combat_transition", AudioClip.Create("sfx_combat_transition", 44100, 1, 44100, false));
         var bgm = Event<SSE_PlayBGM>();
         EngineHost.Set(bgm, "bgm", AudioClip.Create("theme", 44100, 1, 44100, false));
         EngineHost.Step();
