@@ -7,48 +7,11 @@ using Xunit;
 
 public class CombatTests : EngineTest
 {
-    /// <summary>A story event that records its start and, when told, finishes at once.</summary>
-    class Mark : SSEvent
-    {
-        public List<string> log;
-        public bool finish;
-
-        public override void OnEventStart()
-        {
-            log.Add(name);
-            if (finish)
-            {
-                OnEventFinished();
-            }
-        }
-    }
-
-    readonly List<string> log = new List<string>();
-
-    StorySequence Sequence(string name, bool finish = false)
-    {
-        var mark = ScriptableObject.CreateInstance<Mark>();
-        mark.name = name;
-        mark.log = log;
-        mark.finish = finish;
-        var sequence = ScriptableObject.CreateInstance<StorySequence>();
-        sequence.eventList = new List<SSEvent> { mark };
-        return sequence;
-    }
-
     /// <summary>The story scene with the GameManager and SceneTransitionManager that persist across loads.</summary>
     static void BuildStory()
     {
         StoryScene.Build();
-        StoryScene.Add<GameManager>("GameManager");
-        var transition = new GameObject("SceneTransitionManager");
-        transition.SetActive(false);
-        EngineHost.Set(transition.AddComponent<SceneTransitionManager>(), "transitionImage", EngineHost.Prefab("Transition", go =>
-        {
-            go.AddComponent<CanvasGroup>();
-            StoryScene.Child<Image>(go, "Image");
-        }));
-        transition.SetActive(true);
+        BuildManagers();
     }
 
     SSE_StartCombat StartEvent(CombatPhase first)
@@ -56,8 +19,8 @@ public class CombatTests : EngineTest
         var start = ScriptableObject.CreateInstance<SSE_StartCombat>();
         start.firstPhase = first;
         start.combatSceneName = "Combat";
-        start.postCombatEvent = Sequence("won");
-        start.loseCombatEvent = Sequence("lost");
+        start.postCombatEvent = Sequence(Marker("won", hold: true));
+        start.loseCombatEvent = Sequence(Marker("lost", hold: true));
         return start;
     }
 
@@ -81,7 +44,7 @@ public class CombatTests : EngineTest
     {
         var second = CombatScene.Phase(4, 2);
         var first = CombatScene.Phase(4, 2, second);
-        first.introSequence = Sequence("intro", finish: true);
+        first.introSequence = Sequence(Marker("intro"));
         EnterCombat(StartEvent(first));
         Assert.Equal(new[] { "intro" }, log);
         var manager = CombatManager.instance;

@@ -59,16 +59,7 @@ public class CreditsAudioTests : EngineTest
     public void CreditsReturnToTheTitleOnceWhenThePagesRunOut()
     {
         StoryScene.Build();
-        var overlay = EngineHost.Prefab("Fade", go =>
-        {
-            go.tag = "Fade";
-            go.AddComponent<CanvasGroup>();
-            StoryScene.Child<Image>(go, "Image");
-        });
-        var obj = new GameObject("SceneTransitionManager");
-        obj.SetActive(false);
-        EngineHost.Set(obj.AddComponent<SceneTransitionManager>(), "transitionImage", overlay);
-        obj.SetActive(true);
+        BuildManagers();
         EngineHost.RegisterScene("TitleScreen", () => StoryScene.Add<ActionList>("ActionList"));
         var credits = new GameObject("Credits");
         BuildCredits(credits, true);

@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using UnityEngine;
 using UnityEngine.InputSystem;
+using UnityEngine.UI;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -34,6 +36,62 @@ public abstract class EngineTest : IDisposable
         Directory.Delete(dataPath, true);
         // Unity logs an exception in a script's message and goes on; a test fails on any.
         Assert.True(exceptions.Length == 0, "A script threw during the test:\n" + exceptions);
+    }
+
+    /// <summary>Names of the Mark events that started, in order.</summary>
+    protected readonly List<string> log = new List<string>();
+
+    /// <summary>A story event that records its start in log and finishes at once unless it holds.</summary>
+    protected class Mark : SSEvent
+    {
+        public List<string> log;
+        public bool hold;
+
+        public override void OnEventStart()
+        {
+            log.Add(name);
+            if (!hold)
+            {
+                OnEventFinished();
+            }
+        }
+    }
+
+    protected Mark Marker(string name, bool hold = false)
+    {
+        var mark = ScriptableObject.CreateInstance<Mark>();
+        mark.name = name;
+        mark.log = log;
+        mark.hold = hold;
+        return mark;
+    }
+
+    protected static StorySequence Sequence(params SSEvent[] events)
+    {
+        var sequence = ScriptableObject.CreateInstance<StorySequence>();
+        sequence.eventList = new List<SSEvent>(events);
+        return sequence;
+    }
+
+    /// <summary>
+    /// The story scene's GameManager and SceneTransitionManager, whose overlay prefab (tagged "Fade") is a
+    /// CanvasGroup with an Image child.
+    /// </summary>
+    protected static SceneTransitionManager BuildManagers()
+    {
+        StoryScene.Add<GameManager>("GameManager");
+        var overlay = EngineHost.Prefab("Fade", go =>
+        {
+            go.tag = "Fade";
+            go.AddComponent<CanvasGroup>();
+            StoryScene.Child<Image>(go, "Image");
+        });
+        var obj = new GameObject("SceneTransitionManager");
+        obj.SetActive(false);
+        var manager = obj.AddComponent<SceneTransitionManager>();
+        EngineHost.Set(manager, "transitionImage", overlay);
+        obj.SetActive(true);
+        return manager;
     }
 
     /// <summary>The context PlayerInput hands over when an action's button goes down.</summary>

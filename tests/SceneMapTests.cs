@@ -15,23 +15,6 @@ public class SceneMapTests : EngineTest
     {
     }
 
-    /// <summary>The scene's transition manager, its overlay prefab tagged "Fade" (CanvasGroup with a child Image).</summary>
-    static SceneTransitionManager Transition()
-    {
-        var overlay = EngineHost.Prefab("Fade", go =>
-        {
-            go.tag = "Fade";
-            go.AddComponent<CanvasGroup>();
-            StoryScene.Child<Image>(go, "Image");
-        });
-        var obj = new GameObject("SceneTransitionManager");
-        obj.SetActive(false);
-        var manager = obj.AddComponent<SceneTransitionManager>();
-        EngineHost.Set(manager, "transitionImage", overlay);
-        obj.SetActive(true);
-        return manager;
-    }
-
     static GameObject Child(GameObject parent, string name, bool active = true)
     {
         var child = new GameObject(name);
@@ -48,7 +31,7 @@ public class SceneMapTests : EngineTest
     public void SceneChangeFadesToTheColourLoadsAfterThePauseAndFadesBackIn()
     {
         StoryScene.Build();
-        var transition = Transition();
+        var transition = BuildManagers();
         EngineHost.RegisterScene("Next", () => StoryScene.Add<ActionList>("ActionList"));
         AudioManager.instance.PlaySound(AudioClip.Create("theme", 44100, 1, 44100, false), AudioType.BGM, true);
         EngineHost.Step();
@@ -74,7 +57,7 @@ public class SceneMapTests : EngineTest
     public void SceneSelectionLoadsAtOnceWithoutTheOverlay()
     {
         StoryScene.Build();
-        Transition();
+        BuildManagers();
         EngineHost.RegisterScene("Next", () => StoryScene.Add<ActionList>("ActionList"));
         EngineHost.Step();
 
@@ -126,7 +109,7 @@ public class SceneMapTests : EngineTest
     public void MapShowsAnUnlockedLocationAndItsMoveButtonChangesScene()
     {
         StoryScene.Build();
-        Transition();
+        BuildManagers();
         EngineHost.RegisterScene("LabScene", () => StoryScene.Add<ActionList>("ActionList"));
         SaveSystem.instance.Save("canExitEnvironment", true);
         var (map, canvas, ui, mapButton) = Map();

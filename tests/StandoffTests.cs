@@ -15,31 +15,6 @@ using Selection = ClueSelection.ClueSelection;
 /// </summary>
 public class StandoffTests : EngineTest
 {
-    /// <summary>A story event that records its start and finishes at once.</summary>
-    class Mark : SSEvent
-    {
-        public List<string> log;
-
-        public override void OnEventStart()
-        {
-            log.Add(name);
-            OnEventFinished();
-        }
-    }
-
-    readonly List<string> log = new List<string>();
-
-
-    StorySequence Sequence(string name)
-    {
-        var mark = ScriptableObject.CreateInstance<Mark>();
-        mark.name = name;
-        mark.log = log;
-        var sequence = ScriptableObject.CreateInstance<StorySequence>();
-        sequence.eventList = new List<SSEvent> { mark };
-        return sequence;
-    }
-
     /// <summary>A one-second phase whose bullets show as "Clue i" (internal name "cluei"), bullet 1 the right one.</summary>
     CombatPhase Phase(string shield, int bullets, CombatPhase next = null)
     {
@@ -50,9 +25,9 @@ public class StandoffTests : EngineTest
             phase.availableBullets[i].displayName = "Clue " + i;
             phase.availableBullets[i].description = "About " + i;
         }
-        EngineHost.Set(phase, "correctBullets", new[] { new bulletEvent { item = phase.availableBullets[1], sequence = Sequence("right") } });
-        EngineHost.Set(phase, "onWrongSequence", Sequence("wrong"));
-        phase.preStandoffSequence = Sequence("pre");
+        EngineHost.Set(phase, "correctBullets", new[] { new bulletEvent { item = phase.availableBullets[1], sequence = Sequence(Marker("right")) } });
+        EngineHost.Set(phase, "onWrongSequence", Sequence(Marker("wrong")));
+        phase.preStandoffSequence = Sequence(Marker("pre"));
         return phase;
     }
 
@@ -247,7 +222,7 @@ public class StandoffTests : EngineTest
         var phase = Phase("shield", 3);
         if (overridden)
         {
-            EngineHost.Set(phase, "wrongBulletOverrides", new[] { new bulletEvent { item = phase.availableBullets[0], sequence = Sequence("wrong 0") } });
+            EngineHost.Set(phase, "wrongBulletOverrides", new[] { new bulletEvent { item = phase.availableBullets[0], sequence = Sequence(Marker("wrong 0")) } });
         }
         var standoff = EnterStandoff(phase);
         var manager = CombatManager.instance;

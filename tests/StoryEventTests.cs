@@ -8,40 +8,11 @@ using Object = UnityEngine.Object;
 
 public class StoryEventTests : EngineTest
 {
-    /// <summary>Records that it ran, then finishes.</summary>
-    class Mark : SSEvent
-    {
-        public List<string> log;
-
-        public override void OnEventStart()
-        {
-            log.Add(name);
-            OnEventFinished();
-        }
-    }
-
-    readonly List<string> log = new List<string>();
-
-    Mark Marker(string name)
-    {
-        var m = ScriptableObject.CreateInstance<Mark>();
-        m.name = name;
-        m.log = log;
-        return m;
-    }
-
     static T Event<T>(Action<T> setup = null) where T : SSEvent
     {
         var e = ScriptableObject.CreateInstance<T>();
         setup?.Invoke(e);
         return e;
-    }
-
-    static StorySequence Sequence(params SSEvent[] events)
-    {
-        var s = ScriptableObject.CreateInstance<StorySequence>();
-        s.eventList = new List<SSEvent>(events);
-        return s;
     }
 
     static void Run(params SSEvent[] events) => StorySequenceSystem.instance.PlaySequence(new List<SSEvent>(events));
@@ -61,19 +32,6 @@ public class StoryEventTests : EngineTest
         return array;
     }
 
-    /// <summary>GameManager and SceneTransitionManager (its overlay prefab: a CanvasGroup with an Image child).</summary>
-    internal static void BuildManagers()
-    {
-        StoryScene.Add<GameManager>("GameManager");
-        var obj = new GameObject("SceneTransitionManager");
-        obj.SetActive(false);
-        EngineHost.Set(obj.AddComponent<SceneTransitionManager>(), "transitionImage", EngineHost.Prefab("Transition", go =>
-        {
-            go.AddComponent<CanvasGroup>();
-            StoryScene.Child<Image>(go, "Image");
-        }));
-        obj.SetActive(true);
-    }
 
     static AudioSource Source(string clip) => GameObject.Find("Audio: " + clip)?.GetComponent<AudioSource>();
 
@@ -170,7 +128,7 @@ public class StoryEventTests : EngineTest
         Run(Event<SSE_ChangeScene>(e => e.sceneName = "Office"));
         Assert.False(InteractionSystem.instance.canInteract);
         EngineHost.Run(0.5f);
-        Assert.Equal(1f, GameObject.Find("Transition(Clone)").GetComponent<CanvasGroup>().alpha, 2);
+        Assert.Equal(1f, GameObject.FindWithTag("Fade").GetComponent<CanvasGroup>().alpha, 2);
         Assert.True(EngineHost.RunUntil(() => UnityEngine.SceneManagement.SceneManager.GetActiveScene().name == "Office", 0.6f));
 
         SaveSystem.instance.Save("clues", 3);
@@ -302,6 +260,6 @@ public class StoryEventTests : EngineTest
         Assert.True(Source("sfx_combat_transition").isPlaying);
         EngineHost.Run(0.5f);
         Assert.True(Source("theme") == null);
-        Assert.Equal(1f, GameObject.Find("Transition(Clone)").GetComponent<CanvasGroup>().alpha, 2);
+        Assert.Equal(1f, GameObject.FindWithTag("Fade").GetComponent<CanvasGroup>().alpha, 2);
     }
 }
