@@ -6,9 +6,7 @@ namespace UnityEngine.InputSystem
 {
     public enum InputActionPhase
     {
-        Disabled,
-        Waiting,
-        Started,
+        Started = 2,
         Performed,
         Canceled
     }

@@ -7,10 +7,10 @@ namespace Unity.Mathematics
     [Serializable]
     public struct float2x2 : IEquatable<float2x2>
     {
-        public float2 c0;
-        public float2 c1;
+        internal float2 c0;
+        internal float2 c1;
 
-        public float2x2(float2 c0, float2 c1)
+        internal float2x2(float2 c0, float2 c1)
         {
             this.c0 = c0;
             this.c1 = c1;

@@ -21,12 +21,11 @@ namespace Unity.Mathematics
         public static float abs(float x) => Math.Abs(x);
         public static float acos(float x) => (float)Math.Acos(x);
         public static float sin(float x) => (float)Math.Sin(x);
-        public static float cos(float x) => (float)Math.Cos(x);
+        internal static float cos(float x) => (float)Math.Cos(x);
         public static float sqrt(float x) => (float)Math.Sqrt(x);
         public static float pow(float x, float y) => (float)Math.Pow(x, y);
         public static float fmod(float x, float y) => x % y;
         public static float radians(float x) => x * 0.0174532925f;
-        public static float degrees(float x) => x * 57.295779513f;
         public static float sign(float x) => (x > 0f ? 1f : 0f) - (x < 0f ? 1f : 0f);
         public static float select(float falseValue, float trueValue, bool test) => test ? trueValue : falseValue;
 
@@ -56,9 +55,9 @@ namespace Unity.Mathematics
         public static float lerp(float start, float end, float t) => start + t * (end - start);
         public static float2 lerp(float2 start, float2 end, float t) => start + t * (end - start);
         public static float3 lerp(float3 start, float3 end, float t) => start + t * (end - start);
-        public static float4 lerp(float4 start, float4 end, float t) => start + t * (end - start);
+        internal static float4 lerp(float4 start, float4 end, float t) => start + t * (end - start);
 
-        public static float unlerp(float start, float end, float x) => (x - start) / (end - start);
+        internal static float unlerp(float start, float end, float x) => (x - start) / (end - start);
 
         public static float remap(float srcStart, float srcEnd, float dstStart, float dstEnd, float x)
         {
@@ -66,17 +65,9 @@ namespace Unity.Mathematics
         }
 
         public static float dot(float3 x, float3 y) => x.x * y.x + x.y * y.y + x.z * y.z;
-        public static float length(float3 x) => sqrt(dot(x, x));
+        internal static float length(float3 x) => sqrt(dot(x, x));
         public static float distance(float3 x, float3 y) => length(y - x);
         public static float3 normalize(float3 x) => x * (1f / sqrt(dot(x, x)));
-
-        public static float3 cross(float3 x, float3 y)
-        {
-            return new Unity.Mathematics.float3(
-                x.y * y.z - x.z * y.y,
-                x.z * y.x - x.x * y.z,
-                x.x * y.y - x.y * y.x);
-        }
 
         public static float2 mul(float2x2 a, float2 b) => a.c0 * b.x + a.c1 * b.y;
         public static float2x2 mul(float2x2 a, float2x2 b) => new float2x2(mul(a, b.c0), mul(a, b.c1));
@@ -92,15 +83,7 @@ namespace Unity.Mathematics
                 p.w * q.w - p.x * q.x - p.y * q.y - p.z * q.z);
         }
 
-        // Rotates the vector b by the quaternion q.
-        public static float3 mul(quaternion q, float3 b)
-        {
-            float3 u = q.value.xyz;
-            float3 t = 2f * cross(u, b);
-            return b + q.value.w * t + cross(u, t);
-        }
-
-        public static quaternion conjugate(quaternion q)
+        internal static quaternion conjugate(quaternion q)
         {
             return new Unity.Mathematics.quaternion(-q.value.x, -q.value.y, -q.value.z, q.value.w);
         }
@@ -130,7 +113,7 @@ namespace Unity.Mathematics
             return new Unity.Mathematics.quaternion(q.value * (1f / sqrt(d)));
         }
 
-        public static quaternion nlerp(quaternion q1, quaternion q2, float t)
+        internal static quaternion nlerp(quaternion q1, quaternion q2, float t)
         {
             float d = dot(q1, q2);
             float4 end = d < 0f ? -q2.value : q2.value;

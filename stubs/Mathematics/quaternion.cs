@@ -11,12 +11,12 @@ namespace Unity.Mathematics
 
         public static readonly quaternion identity = new quaternion(0f, 0f, 0f, 1f);
 
-        public quaternion(float x, float y, float z, float w)
+        internal quaternion(float x, float y, float z, float w)
         {
             value = new float4(x, y, z, w);
         }
 
-        public quaternion(float4 value)
+        internal quaternion(float4 value)
         {
             this.value = value;
         }
@@ -32,18 +32,6 @@ namespace Unity.Mathematics
         {
             math.sincos(0.5f * angle, out float s, out float c);
             return new quaternion(0f, 0f, s, c);
-        }
-
-        // Rotation about Z, then X, then Y (Unity's order), angles in radians.
-        public static quaternion EulerZXY(float3 xyz)
-        {
-            math.sincos(0.5f * xyz.x, out float sx, out float cx);
-            math.sincos(0.5f * xyz.y, out float sy, out float cy);
-            math.sincos(0.5f * xyz.z, out float sz, out float cz);
-            quaternion qx = new quaternion(sx, 0f, 0f, cx);
-            quaternion qy = new quaternion(0f, sy, 0f, cy);
-            quaternion qz = new quaternion(0f, 0f, sz, cz);
-            return math.mul(qy, math.mul(qx, qz));
         }
 
         public static implicit operator UnityEngine.Quaternion(quaternion q)

@@ -8,9 +8,9 @@ namespace UnityEngine.Rendering
 {
     public abstract class VolumeParameter
     {
-        [SerializeField] protected bool m_OverrideState;
+        [SerializeField] internal bool m_OverrideState;
 
-        public virtual bool overrideState
+        internal virtual bool overrideState
         {
             get => m_OverrideState;
             set => m_OverrideState = value;
@@ -20,9 +20,9 @@ namespace UnityEngine.Rendering
     [Serializable]
     public class VolumeParameter<T> : VolumeParameter
     {
-        [SerializeField] protected T m_Value;
+        [SerializeField] internal T m_Value;
 
-        protected VolumeParameter(T value, bool overrideState)
+        internal VolumeParameter(T value, bool overrideState)
         {
             m_Value = value;
             m_OverrideState = overrideState;
@@ -38,7 +38,7 @@ namespace UnityEngine.Rendering
     [Serializable]
     public class FloatParameter : VolumeParameter<float>
     {
-        public FloatParameter(float value, bool overrideState = false) : base(value, overrideState)
+        internal FloatParameter(float value, bool overrideState = false) : base(value, overrideState)
         {
         }
     }
@@ -47,10 +47,10 @@ namespace UnityEngine.Rendering
     [Serializable]
     public class ClampedFloatParameter : FloatParameter
     {
-        [NonSerialized] public float min;
-        [NonSerialized] public float max;
+        [NonSerialized] internal float min;
+        [NonSerialized] internal float max;
 
-        public ClampedFloatParameter(float value, float min, float max, bool overrideState = false) : base(value, overrideState)
+        internal ClampedFloatParameter(float value, float min, float max, bool overrideState = false) : base(value, overrideState)
         {
             this.min = min;
             this.max = max;
@@ -66,7 +66,7 @@ namespace UnityEngine.Rendering
     [Serializable]
     public class ColorParameter : VolumeParameter<Color>
     {
-        public ColorParameter(Color value, bool overrideState = false) : base(value, overrideState)
+        internal ColorParameter(Color value, bool overrideState = false) : base(value, overrideState)
         {
         }
     }
@@ -74,8 +74,6 @@ namespace UnityEngine.Rendering
     [Serializable]
     public class VolumeComponent : ScriptableObject
     {
-        public bool active = true;
-
         /// <summary>Sets overrideState on every parameter the component declares.</summary>
         internal void SetAllOverridesTo(bool state)
         {

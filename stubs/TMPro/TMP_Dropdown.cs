@@ -15,20 +15,16 @@ namespace TMPro
         {
             [SerializeField] string m_Text;
 
-            public OptionData()
+            internal OptionData()
             {
             }
 
-            public OptionData(string text)
+            internal OptionData(string text)
             {
                 m_Text = text;
             }
 
-            public string text
-            {
-                get => m_Text;
-                set => m_Text = value;
-            }
+            public string text => m_Text;
         }
 
         [Serializable]

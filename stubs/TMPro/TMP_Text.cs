@@ -10,9 +10,7 @@ namespace TMPro
     [Flags]
     public enum TMP_VertexDataUpdateFlags
     {
-        None = 0x0,
-        Colors32 = 0x10,
-        All = 0xFF
+        Colors32 = 0x10
     }
 
     public struct TMP_CharacterInfo

@@ -6,14 +6,14 @@ namespace Unity.VisualScripting
 {
     public abstract class InvokerBase
     {
-        protected readonly MethodInfo methodInfo;
+        readonly MethodInfo methodInfo;
 
-        protected InvokerBase(MethodInfo methodInfo)
+        internal InvokerBase(MethodInfo methodInfo)
         {
             this.methodInfo = methodInfo;
         }
 
-        protected object Call(object target, params object[] args)
+        internal object Call(object target, params object[] args)
         {
             return methodInfo.Invoke(methodInfo.IsStatic ? null : target, args);
         }

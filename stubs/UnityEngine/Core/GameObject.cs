@@ -12,10 +12,6 @@ namespace UnityEngine
         internal bool inScene;
         internal bool dontDestroyOnLoad;
 
-        public GameObject() : this("New Game Object")
-        {
-        }
-
         public GameObject(string name)
         {
             this.name = name;
@@ -39,7 +35,7 @@ namespace UnityEngine
 
         public string tag { get; set; } = "Untagged";
 
-        public int layer { get; set; }
+        internal int layer { get; set; }
 
         public bool activeSelf => activeSelfValue;
 
@@ -53,7 +49,7 @@ namespace UnityEngine
             return (T)AddComponent(typeof(T));
         }
 
-        public Component AddComponent(Type type)
+        internal Component AddComponent(Type type)
         {
             if (type == typeof(RectTransform) || type == typeof(Transform))
             {
@@ -91,22 +87,7 @@ namespace UnityEngine
             return transform.GetComponentInChildren<T>();
         }
 
-        public T GetComponentInChildren<T>(bool includeInactive)
-        {
-            return transform.GetComponentInChildren<T>(includeInactive);
-        }
-
-        public T[] GetComponentsInChildren<T>()
-        {
-            return transform.GetComponentsInChildren<T>();
-        }
-
-        public T[] GetComponentsInChildren<T>(bool includeInactive)
-        {
-            return transform.GetComponentsInChildren<T>(includeInactive);
-        }
-
-        public bool TryGetComponent<T>(out T component)
+        internal bool TryGetComponent<T>(out T component)
         {
             component = GetComponent<T>();
             return component != null;
@@ -221,12 +202,6 @@ namespace UnityEngine
             }
         }
 
-        public string tag
-        {
-            get => gameObjectValue.tag;
-            set => gameObjectValue.tag = value;
-        }
-
         public T GetComponent<T>()
         {
             return gameObjectValue.GetComponent<T>();
@@ -237,7 +212,7 @@ namespace UnityEngine
             return GetComponentInChildren<T>(false);
         }
 
-        public T GetComponentInChildren<T>(bool includeInactive)
+        internal T GetComponentInChildren<T>(bool includeInactive)
         {
             foreach (var t in transform.GetComponentsInChildren<T>(includeInactive))
             {
@@ -251,7 +226,7 @@ namespace UnityEngine
             return GetComponentsInChildren<T>(false);
         }
 
-        public T[] GetComponentsInChildren<T>(bool includeInactive)
+        internal T[] GetComponentsInChildren<T>(bool includeInactive)
         {
             var list = new List<T>();
             Collect(transform, includeInactive, list);
@@ -331,7 +306,7 @@ namespace UnityEngine
             return (T)CreateInstance(typeof(T));
         }
 
-        public static ScriptableObject CreateInstance(Type type)
+        internal static ScriptableObject CreateInstance(Type type)
         {
             var so = (ScriptableObject)Activator.CreateInstance(type, true);
             Cloner.FillSerialized(so);

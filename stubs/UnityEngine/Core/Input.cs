@@ -7,18 +7,14 @@ namespace UnityEngine
     public enum KeyCode
     {
         None = 0,
-        Backspace = 8,
         Tab = 9,
         Return = 13,
         Escape = 27,
         Space = 32,
-        Alpha0 = 48, Alpha1, Alpha2, Alpha3, Alpha4, Alpha5, Alpha6, Alpha7, Alpha8, Alpha9,
-        A = 97, B, C, D, E, F, G, H, I, J, K, L, M, N, O, P, Q, R, S, T, U, V, W, X, Y, Z,
-        Delete = 127,
-        UpArrow = 273, DownArrow, RightArrow, LeftArrow,
-        F1 = 282, F2, F3, F4, F5, F6, F7, F8, F9, F10, F11, F12,
-        RightShift = 303, LeftShift, RightControl, LeftControl,
-        Mouse0 = 323, Mouse1, Mouse2
+        A = 97, C = 99, D = 100, E = 101, F = 102, S = 115, T = 116, W = 119,
+        UpArrow = 273, DownArrow = 274, RightArrow = 275, LeftArrow = 276,
+        F6 = 287, F7 = 288,
+        Mouse0 = 323, Mouse1 = 324
     }
 
     public static class Input
@@ -114,8 +110,7 @@ namespace UnityEngine
 
     public enum CursorMode
     {
-        Auto,
-        ForceSoftware
+        Auto
     }
 
     public static class Cursor

@@ -19,7 +19,7 @@ namespace UnityEngine
         readonly int instanceId;
         internal bool destroyed;
 
-        public Object()
+        internal Object()
         {
             instanceId = nextInstanceId++;
             live[instanceId] = new WeakReference<Object>(this);
@@ -27,7 +27,7 @@ namespace UnityEngine
 
         public virtual string name { get; set; } = "";
 
-        public int GetInstanceID()
+        internal int GetInstanceID()
         {
             return instanceId;
         }

@@ -16,7 +16,7 @@ namespace UnityEngine
         public static float unscaledTime { get; private set; }
         public static float timeScale { get; set; } = 1f;
         public static float fixedDeltaTime { get; set; } = 0.02f;
-        public static int frameCount { get; private set; }
+        internal static int frameCount { get; private set; }
 
         internal static void Advance(float dt)
         {
@@ -56,8 +56,7 @@ namespace UnityEngine
     public enum LogType
     {
         Error,
-        Assert,
-        Warning,
+        Warning = 2,
         Log,
         Exception
     }
@@ -65,16 +64,11 @@ namespace UnityEngine
     public static class Debug
     {
         internal static readonly List<(LogType type, string message)> logs = new List<(LogType, string)>();
-        internal static bool echo;
 
         static void Write(LogType type, object message)
         {
             string text = message?.ToString() ?? "Null";
             logs.Add((type, text));
-            if (echo)
-            {
-                Console.Error.WriteLine(type + ": " + text);
-            }
         }
 
         public static void Log(object message)
@@ -92,7 +86,7 @@ namespace UnityEngine
             Write(LogType.Error, message);
         }
 
-        public static void LogException(Exception exception)
+        internal static void LogException(Exception exception)
         {
             Write(LogType.Exception, exception);
         }

@@ -104,7 +104,7 @@ namespace UnityEngine
             SetParent(p, true);
         }
 
-        public void SetParent(Transform p, bool worldPositionStays)
+        internal void SetParent(Transform p, bool worldPositionStays)
         {
             if (p == parentValue)
             {

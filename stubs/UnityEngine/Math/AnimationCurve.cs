@@ -11,7 +11,7 @@ namespace UnityEngine
         [SerializeField] private float m_InTangent;
         [SerializeField] private float m_OutTangent;
 
-        public Keyframe(float time, float value)
+        internal Keyframe(float time, float value)
         {
             m_Time = time;
             m_Value = value;
@@ -19,7 +19,7 @@ namespace UnityEngine
             m_OutTangent = 0f;
         }
 
-        public Keyframe(float time, float value, float inTangent, float outTangent)
+        internal Keyframe(float time, float value, float inTangent, float outTangent)
         {
             m_Time = time;
             m_Value = value;
@@ -27,25 +27,25 @@ namespace UnityEngine
             m_OutTangent = outTangent;
         }
 
-        public float time
+        internal float time
         {
             get => m_Time;
             set => m_Time = value;
         }
 
-        public float value
+        internal float value
         {
             get => m_Value;
             set => m_Value = value;
         }
 
-        public float inTangent
+        internal float inTangent
         {
             get => m_InTangent;
             set => m_InTangent = value;
         }
 
-        public float outTangent
+        internal float outTangent
         {
             get => m_OutTangent;
             set => m_OutTangent = value;
@@ -57,12 +57,12 @@ namespace UnityEngine
     {
         [SerializeField] private Keyframe[] m_Keys;
 
-        public AnimationCurve()
+        internal AnimationCurve()
         {
             m_Keys = new Keyframe[0];
         }
 
-        public AnimationCurve(params Keyframe[] keys)
+        internal AnimationCurve(params Keyframe[] keys)
         {
             this.keys = keys;
         }
@@ -78,8 +78,6 @@ namespace UnityEngine
                 m_Keys = copy;
             }
         }
-
-        public int length => m_Keys.Length;
 
         public float Evaluate(float time)
         {
@@ -134,18 +132,6 @@ namespace UnityEngine
             return new AnimationCurve(
                 new Keyframe(timeStart, valueStart, 0f, 0f),
                 new Keyframe(timeEnd, valueEnd, 0f, 0f));
-        }
-
-        public static AnimationCurve Linear(float timeStart, float valueStart, float timeEnd, float valueEnd)
-        {
-            if (timeStart == timeEnd)
-            {
-                return new AnimationCurve(new Keyframe(timeStart, valueStart));
-            }
-            float slope = (valueEnd - valueStart) / (timeEnd - timeStart);
-            return new AnimationCurve(
-                new Keyframe(timeStart, valueStart, 0f, slope),
-                new Keyframe(timeEnd, valueEnd, slope, 0f));
         }
     }
 }

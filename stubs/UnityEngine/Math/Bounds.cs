@@ -10,13 +10,13 @@ namespace UnityEngine
         private Vector3 m_Center;
         private Vector3 m_Extents;
 
-        public Bounds(Vector3 center, Vector3 size)
+        internal Bounds(Vector3 center, Vector3 size)
         {
             m_Center = center;
             m_Extents = size * 0.5f;
         }
 
-        public Vector3 center
+        internal Vector3 center
         {
             get => m_Center;
             set => m_Center = value;
@@ -28,25 +28,25 @@ namespace UnityEngine
             set => m_Extents = value * 0.5f;
         }
 
-        public Vector3 extents
+        internal Vector3 extents
         {
             get => m_Extents;
             set => m_Extents = value;
         }
 
-        public Vector3 min
+        internal Vector3 min
         {
             get => m_Center - m_Extents;
             set => SetMinMax(value, max);
         }
 
-        public Vector3 max
+        internal Vector3 max
         {
             get => m_Center + m_Extents;
             set => SetMinMax(min, value);
         }
 
-        public void SetMinMax(Vector3 min, Vector3 max)
+        internal void SetMinMax(Vector3 min, Vector3 max)
         {
             m_Extents = (max - min) * 0.5f;
             m_Center = min + m_Extents;

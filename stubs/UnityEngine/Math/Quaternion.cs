@@ -7,12 +7,12 @@ namespace UnityEngine
     [Serializable]
     public struct Quaternion : IEquatable<Quaternion>
     {
-        public float x;
-        public float y;
-        public float z;
-        public float w;
+        internal float x;
+        internal float y;
+        internal float z;
+        internal float w;
 
-        public Quaternion(float x, float y, float z, float w)
+        internal Quaternion(float x, float y, float z, float w)
         {
             this.x = x;
             this.y = y;
@@ -22,7 +22,7 @@ namespace UnityEngine
 
         public static Quaternion identity => new Quaternion(0f, 0f, 0f, 1f);
 
-        public Vector3 eulerAngles
+        internal Vector3 eulerAngles
         {
             get
             {
@@ -80,7 +80,7 @@ namespace UnityEngine
             return Euler(euler.x, euler.y, euler.z);
         }
 
-        public static Quaternion AngleAxis(float angle, Vector3 axis)
+        internal static Quaternion AngleAxis(float angle, Vector3 axis)
         {
             Vector3 n = axis.normalized;
             if (n.sqrMagnitude == 0f)
@@ -92,7 +92,7 @@ namespace UnityEngine
             return new Quaternion(n.x * s, n.y * s, n.z * s, (float)Math.Cos(half));
         }
 
-        public static Quaternion Inverse(Quaternion rotation)
+        internal static Quaternion Inverse(Quaternion rotation)
         {
             float n = Dot(rotation, rotation);
             if (n == 0f)
@@ -105,53 +105,6 @@ namespace UnityEngine
         public static float Dot(Quaternion a, Quaternion b)
         {
             return a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w;
-        }
-
-        public static Quaternion Lerp(Quaternion a, Quaternion b, float t)
-        {
-            t = Mathf.Clamp01(t);
-            float sign = Dot(a, b) < 0f ? -1f : 1f;
-            Quaternion r = new Quaternion(
-                a.x + (sign * b.x - a.x) * t,
-                a.y + (sign * b.y - a.y) * t,
-                a.z + (sign * b.z - a.z) * t,
-                a.w + (sign * b.w - a.w) * t);
-            return Normalized(r);
-        }
-
-        public static Quaternion Slerp(Quaternion a, Quaternion b, float t)
-        {
-            t = Mathf.Clamp01(t);
-            float cos = Dot(a, b);
-            float sign = 1f;
-            if (cos < 0f)
-            {
-                cos = -cos;
-                sign = -1f;
-            }
-            if (cos > 0.9995f)
-            {
-                return Lerp(a, b, t);
-            }
-            double angle = Math.Acos(cos);
-            double sin = Math.Sin(angle);
-            float wa = (float)(Math.Sin((1.0 - t) * angle) / sin);
-            float wb = (float)(Math.Sin(t * angle) / sin) * sign;
-            return new Quaternion(
-                a.x * wa + b.x * wb,
-                a.y * wa + b.y * wb,
-                a.z * wa + b.z * wb,
-                a.w * wa + b.w * wb);
-        }
-
-        private static Quaternion Normalized(Quaternion q)
-        {
-            float mag = (float)Math.Sqrt(Dot(q, q));
-            if (mag < Mathf.Epsilon)
-            {
-                return identity;
-            }
-            return new Quaternion(q.x / mag, q.y / mag, q.z / mag, q.w / mag);
         }
 
         public static Quaternion operator *(Quaternion lhs, Quaternion rhs)

@@ -65,8 +65,6 @@ namespace UnityEngine
 
         public AnimationClip clip { get; set; }
 
-        public bool isPlaying => playing;
-
         /// <summary>Plays the default clip from its start; false when there is none.</summary>
         public bool Play()
         {

@@ -9,7 +9,7 @@ namespace UnityEngine
         [NonSerialized] float aspectOverride = float.NaN;
 
         // The game's cameras are 2D (orthographic); Unity's own default for a new camera is perspective.
-        public bool orthographic { get; set; } = true;
+        internal bool orthographic { get; set; } = true;
 
         public float orthographicSize { get; set; } = 5f;
 

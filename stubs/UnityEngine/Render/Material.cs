@@ -38,13 +38,6 @@ namespace UnityEngine
         {
         }
 
-        public Material(Material source)
-        {
-            name = source.name;
-            floats = new Dictionary<int, float>(source.floats);
-            vectors = new Dictionary<int, Vector4>(source.vectors);
-        }
-
         public void SetFloat(string name, float value)
         {
             floats[Shader.PropertyToID(name)] = value;
@@ -68,11 +61,6 @@ namespace UnityEngine
         public void SetColor(int nameID, Color value)
         {
             vectors[nameID] = value;
-        }
-
-        public Color GetColor(int nameID)
-        {
-            return vectors.TryGetValue(nameID, out var v) ? (Color)v : new Color(0f, 0f, 0f, 0f);
         }
     }
 }

@@ -8,7 +8,6 @@ namespace UnityEngine
 {
     public enum ParticleSystemStopBehavior
     {
-        StopEmittingAndClear = 0,
         StopEmitting = 1
     }
 
@@ -17,11 +16,8 @@ namespace UnityEngine
         /// <summary>Unity's main.playOnAwake; the host may turn it off.</summary>
         internal bool playOnAwake = true;
 
-        [NonSerialized] bool playing;
         [NonSerialized] bool emitting;
         [NonSerialized] bool setByScript;
-
-        public bool isPlaying => playing;
 
         public bool isEmitting => emitting;
 
@@ -35,7 +31,6 @@ namespace UnityEngine
             foreach (var system in Systems(withChildren))
             {
                 system.setByScript = true;
-                system.playing = true;
                 system.emitting = true;
             }
         }
@@ -52,7 +47,6 @@ namespace UnityEngine
             foreach (var system in Systems(withChildren))
             {
                 system.setByScript = true;
-                system.playing = false;
                 system.emitting = false;
             }
         }
@@ -78,14 +72,12 @@ namespace UnityEngine
         {
             if (playOnAwake && !setByScript)
             {
-                playing = true;
                 emitting = true;
             }
         }
 
         void OnDisable()
         {
-            playing = false;
             emitting = false;
             setByScript = false;
         }

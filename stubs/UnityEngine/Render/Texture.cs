@@ -9,7 +9,7 @@ namespace UnityEngine
         internal int dataWidth;
         internal int dataHeight;
 
-        protected Texture()
+        internal Texture()
         {
         }
 
@@ -49,10 +49,8 @@ namespace UnityEngine
             m_Height = height;
         }
 
-        public float x { get => m_XMin; set => m_XMin = value; }
-        public float y { get => m_YMin; set => m_YMin = value; }
-        public float width { get => m_Width; set => m_Width = value; }
-        public float height { get => m_Height; set => m_Height = value; }
+        internal float width { get => m_Width; set => m_Width = value; }
+        internal float height { get => m_Height; set => m_Height = value; }
     }
 
     public sealed class Sprite : Object
