@@ -206,13 +206,9 @@ public class CharacterBioTests : EngineTest
         Play(add);
         EngineHost.Step();
 
-        EngineHost.Press(KeyCode.C);
-        EngineHost.Step();
-        EngineHost.Release(KeyCode.C);
+        Tap(KeyCode.C);
         Assert.True(manager.GetEnabled());
-        EngineHost.Press(KeyCode.F);
-        EngineHost.Step();
-        EngineHost.Release(KeyCode.F);
+        Tap(KeyCode.F);
         Click("CharacterBios/Bios/Stranger");
         Assert.Equal(new[] { "?", "?", "?", "Tea", "?" }, Traits());
         EngineHost.Press(KeyCode.C);

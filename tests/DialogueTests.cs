@@ -130,9 +130,7 @@ public class DialogueTests : EngineTest
     {
         StoryScene.Build();
         Play(Dialogue("Auto", (Speaker.Left, "Hi."), (Speaker.Right, "Yo."), (Speaker.Left, "Ok.")));
-        EngineHost.Press(KeyCode.Tab);
-        EngineHost.Step();
-        EngineHost.Release(KeyCode.Tab);
+        Tap(KeyCode.Tab);
         Assert.True(DialogueSystem.instance.autoMode);
         EngineHost.Step();
         Assert.True(Visible("autoSignifier"));
@@ -144,9 +142,7 @@ public class DialogueTests : EngineTest
         Assert.Equal("Bob", SpeakerName);
 
         // Turned off and on again over a finished line, it advances at once.
-        EngineHost.Press(KeyCode.Tab);
-        EngineHost.Step();
-        EngineHost.Release(KeyCode.Tab);
+        Tap(KeyCode.Tab);
         Assert.True(EngineHost.RunUntil(() => Controller.finishedTyping, 1));
         EngineHost.Run(2f);
         Assert.Equal("Bob", SpeakerName);

@@ -94,6 +94,15 @@ public abstract class EngineTest : IDisposable
         return manager;
     }
 
+    /// <summary>One press of a key: a frame with it down, then a frame with it up.</summary>
+    protected static void Tap(KeyCode key)
+    {
+        EngineHost.Press(key);
+        EngineHost.Step();
+        EngineHost.Release(key);
+        EngineHost.Step();
+    }
+
     /// <summary>The context PlayerInput hands over when an action's button goes down.</summary>
     protected static InputAction.CallbackContext Started => EngineHost.Context(InputActionPhase.Started);
 

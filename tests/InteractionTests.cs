@@ -75,9 +75,7 @@ public class InteractionTests : EngineTest
         StoryScene.Build();
         var testing = new GameObject("Testing").AddComponent<Testing>();
         testing.testEvent = DialogueTests.Dialogue("Test", (Speaker.Left, "Testing."));
-        EngineHost.Press(KeyCode.T);
-        EngineHost.Step();
-        EngineHost.Release(KeyCode.T);
+        Tap(KeyCode.T);
         Assert.True(EngineHost.RunUntil(() => DialogueTests.Shown == "Testing.", 1));
         DialogueTests.Skip();
 

@@ -29,14 +29,6 @@ public class SaveTests : EngineTest
         go.SetActive(true);
     }
 
-    static void Key(KeyCode key)
-    {
-        EngineHost.Press(key);
-        EngineHost.Step();
-        EngineHost.Release(key);
-        EngineHost.Step();
-    }
-
     [Fact]
     public void F6WritesTheFileAndF7RestoresMemoryAndReturnsToTheSavedScene()
     {
@@ -58,7 +50,7 @@ public class SaveTests : EngineTest
         save.Save("progress", new Progress { chapter = 3, clues = new List<string> { "knife", "note" } });
         save.PermanentlyDeleteObject(GameObject.Find("Door"));
 
-        Key(KeyCode.F6);
+        Tap(KeyCode.F6);
         Assert.True(File.Exists(Path.Combine(dataPath, "saves", "save1.dat")));
 
         EngineHost.LoadScene("Hall");
@@ -97,13 +89,13 @@ public class SaveTests : EngineTest
         var save = SaveSystem.instance;
         save.Save("early", 1);
         // No file yet: F7 leaves memory as it is.
-        Key(KeyCode.F7);
+        Tap(KeyCode.F7);
         Assert.Equal(1, save.LoadInt("early"));
 
         save.Save("note\nsecond line", "first\n\n_KEY?\nlast");
-        Key(KeyCode.F6);
+        Tap(KeyCode.F6);
         save.Clear();
-        Key(KeyCode.F7);
+        Tap(KeyCode.F7);
 
         Assert.Equal("first\n\n_KEY?\nlast", save.LoadString("note\nsecond line"));
         Assert.Equal(1, save.LoadInt("early"));

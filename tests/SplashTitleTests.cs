@@ -62,16 +62,12 @@ public class SplashTitleTests : EngineTest
         var logos = BuildSplash(3);
         EngineHost.Run(0.6f);
 
-        EngineHost.Press(KeyCode.Space);
-        EngineHost.Step();
-        EngineHost.Release(KeyCode.Space);
+        Tap(KeyCode.Space);
         EngineHost.Run(0.2f);
         Assert.Equal(0f, logos[0].alpha, 3);
         Assert.InRange(logos[1].alpha, 0.01f, 1f);
 
-        EngineHost.Press(KeyCode.Mouse1);
-        EngineHost.Step();
-        EngineHost.Release(KeyCode.Mouse1);
+        Tap(KeyCode.Mouse1);
         EngineHost.Run(0.2f);
         Assert.Equal(0f, logos[1].alpha, 3);
         Assert.InRange(logos[2].alpha, 0.01f, 1f);

@@ -287,26 +287,18 @@ public class StandoffTests : EngineTest
         StoryScene.Build();
         Object.Instantiate(StandoffPrefab(harness: true));
         EngineHost.Step();
-        Press(KeyCode.Space);
+        Tap(KeyCode.Space);
         Assert.Equal(new[] { "Dirty Laundry", "Incorrect!", "", "", "", "Incorrect! 6" }, BulletTexts());
         Assert.True(EngineHost.RunUntil(() =>
         {
-            Press(KeyCode.DownArrow);
+            Tap(KeyCode.DownArrow);
             return Selected == "Incorrect! 6";
         }, 5));
-        Press(KeyCode.UpArrow);
+        Tap(KeyCode.UpArrow);
         Assert.Equal("Dirty Laundry", Selected);
-        Press(KeyCode.Return);
-        Press(KeyCode.UpArrow);
+        Tap(KeyCode.Return);
+        Tap(KeyCode.UpArrow);
         Assert.Equal("Dirty Laundry", Selected);
         Assert.True(EngineHost.RunUntil(() => BossShield.Instance.transform.localScale.x > 1.49f, 15));
-    }
-
-    static void Press(KeyCode key)
-    {
-        EngineHost.Press(key);
-        EngineHost.Step();
-        EngineHost.Release(key);
-        EngineHost.Step();
     }
 }
