@@ -128,11 +128,6 @@ namespace UnityEngine
             return found;
         }
 
-        internal static bool HasMessage(object target, string message)
-        {
-            return FindMessage(target.GetType(), message) != null;
-        }
-
         internal static void SendMessage(object target, string message, params object[] args)
         {
             var method = FindMessage(target.GetType(), message);
