@@ -21,7 +21,7 @@ public class CameraTests : EngineTest
         var go = new GameObject("CombatManager");
         go.SetActive(false);
         var combat = go.AddComponent<CombatManager>();
-        EngineHost.Set(combat, "battleMusic", AudioClip.Create("battle", 44100, 1, 44100, false));
+        EngineHost.Set(combat, "battleMusic", Clip("battle"));
         combat.timeLeft = 1000;
         go.SetActive(true);
     }

@@ -52,7 +52,7 @@ public class CharacterBioTests : EngineTest
         bio.charID = "ann";
         bio.charName = new List<string> { "Stranger", "Ann" };
         bio.charDescription = new List<string> { "Unknown.", "A reporter." };
-        bio.portrait = Sprite.Create(new Texture2D(8, 8), new Rect(0, 0, 8, 8), new Vector2(0.5f, 0.5f));
+        bio.portrait = Sprite(8, 8);
         bio.charAge = Trait("Age", "?", "32");
         bio.charGender = Trait("Gender", "?", "F");
         bio.charOccupation = Trait("Occupation", "?", "Press");

@@ -40,9 +40,7 @@ public static class CombatScene
         return bullet;
     }
 
-    public static AudioClip Clip(string name) => AudioClip.Create(name, 44100, 1, 44100, false);
 
-    public static Sprite Sprite(int size = 32) => UnityEngine.Sprite.Create(new Texture2D(size, size), new Rect(0, 0, size, size), new Vector2(0.5f, 0.5f));
 
     /// <summary>A phase of the given length with one bullet slot per bullet name and empty attack pools.</summary>
     public static CombatPhase Phase(float lengthSeconds = 20, int bullets = 4, CombatPhase nextPhase = null)
@@ -72,7 +70,7 @@ public static class CombatScene
         managerObj.SetActive(false);
         var manager = managerObj.AddComponent<CombatManager>();
         EngineHost.Set(manager, "standoffControllerPrefab", standoffPrefab ?? EngineHost.Prefab("StandoffController"));
-        EngineHost.Set(manager, "battleMusic", Clip("battle"));
+        EngineHost.Set(manager, "battleMusic", EngineTest.Clip("battle"));
         managerObj.SetActive(true);
 
         var startObj = new GameObject("CombatStart");
@@ -94,7 +92,7 @@ public static class CombatScene
         player.SetActive(false);
         var sprite = new GameObject("Sprite");
         sprite.transform.SetParent(player.transform);
-        sprite.AddComponent<SpriteRenderer>().sprite = Sprite();
+        sprite.AddComponent<SpriteRenderer>().sprite = EngineTest.Sprite();
         var trail = new GameObject("Trail");
         trail.transform.SetParent(player.transform);
         trail.AddComponent<TrailRenderer>().emitting = false;
@@ -102,7 +100,7 @@ public static class CombatScene
         player.AddComponent<BoxCollider2D>();
         player.AddComponent<HealthComponent>();
         player.AddComponent<PlayerMovement>();
-        EngineHost.Set(player.AddComponent<PlayerDash>(), "sfxDash", Clip("dash"));
+        EngineHost.Set(player.AddComponent<PlayerDash>(), "sfxDash", EngineTest.Clip("dash"));
         player.AddComponent<PlayerInput>();
         player.AddComponent<PlayerShooting>().bullet = EngineHost.Prefab("PlayerBullet", go =>
         {
@@ -110,7 +108,7 @@ public static class CombatScene
             go.AddComponent<BoxCollider2D>();
             go.AddComponent<DamageCollider>();
         });
-        EngineHost.Set(player.AddComponent<PlayerManager>(), "playerHitSound", Clip("hit"));
+        EngineHost.Set(player.AddComponent<PlayerManager>(), "playerHitSound", EngineTest.Clip("hit"));
         player.transform.position = new Vector3(0, -2, 0);
         player.SetActive(true);
         return player;
@@ -123,7 +121,7 @@ public static class CombatScene
         var emitter = enemy.AddComponent<BulletEmitter>();
         emitter.bulletPrefab = EngineHost.Prefab("EnemyBullet", go =>
         {
-            go.AddComponent<SpriteRenderer>().sprite = Sprite(16);
+            go.AddComponent<SpriteRenderer>().sprite = EngineTest.Sprite(16, 16);
             go.AddComponent<BoxCollider2D>();
             go.AddComponent<Bullet>();
             go.AddComponent<DamageCollider>();

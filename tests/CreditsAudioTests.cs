@@ -74,9 +74,7 @@ public class CreditsAudioTests : EngineTest
         Assert.True(EngineHost.RunUntil(() => SceneManager.GetActiveScene().name == "TitleScreen", 1f));
     }
 
-    static AudioSource Source(string clip) => GameObject.Find("Audio: " + clip)?.GetComponent<AudioSource>();
 
-    static AudioClip Clip(string name, float seconds) => AudioClip.Create(name, (int)(seconds * 1000), 1, 1000, false);
 
     [Fact]
     public void AudioPlaysMusicAndSoundsOnSourcesAndOneShotsGoAfterTheirLength()

@@ -9,7 +9,6 @@ using Speaker = DialogueObject.DialogueLine.Speaker;
 
 public class DialogueTests : EngineTest
 {
-    public static Sprite Sprite() => UnityEngine.Sprite.Create(new Texture2D(64, 128), new Rect(0, 0, 64, 128), new Vector2(0.5f, 0.5f));
 
     /// <summary>A dialogue asset: "Ann" stands left, "Bob" right; each line is (speaker, text).</summary>
     public static DialogueObject Dialogue(string name, params (Speaker speaker, string text)[] lines)
@@ -54,9 +53,9 @@ public class DialogueTests : EngineTest
     public void DialogueTypesEachLineWithSpeakerAndPortraitsThenFinishes()
     {
         StoryScene.Build();
-        var pose = Sprite();
-        var face = Sprite();
-        var image = Sprite();
+        var pose = Sprite(64, 128);
+        var face = Sprite(64, 128);
+        var image = Sprite(64, 128);
         var ann = ScriptableObject.CreateInstance<CharacterDefSO>();
         ann.poses.Add(new CharacterDefSO.Pose { id = "idle", baseSprite = pose });
         ann.poses[0].expressions.Add(new CharacterDefSO.Expression { id = "smile", faceSprite = face });
@@ -170,8 +169,8 @@ public class DialogueTests : EngineTest
     public void TagsRunTheirEffectsAndNeverShow()
     {
         StoryScene.Build();
-        EngineHost.RegisterAsset("SFX/blip", AudioClip.Create("blip", 44100, 1, 44100, false));
-        EngineHost.RegisterAsset("BGM/song", AudioClip.Create("song", 44100, 1, 44100, false));
+        EngineHost.RegisterAsset("SFX/blip", Clip("blip"));
+        EngineHost.RegisterAsset("BGM/song", Clip("song"));
         var d = Dialogue("Tags", (Speaker.Left,
             "A{flash 0.5 #FF0000}B{sound \"blip\"}{music \"song\"}C{shake 0.5 2}<b>D</b>{spritePulse 1.5 0.2 0.2}E{vignette 0.8 0.1}F{bogus}G{mute 0.2}H"));
         var seen = new List<string>();

@@ -13,7 +13,7 @@ public class EnemyTests : EngineTest
         blast.bulletCount = count;
         blast.bulletSpeed = 4;
         blast.blastDelay = delay;
-        blast.blastSound = CombatScene.Clip("blast");
+        blast.blastSound = Clip("blast");
         return blast;
     }
 
@@ -193,13 +193,13 @@ public class EnemyTests : EngineTest
             ("orbitSound", null), ("shadowPrefab", P("Shadow")), ("mainProjectilePrefab", P("Main")), ("bubblePrefab", P("Bubble")),
             ("maxProjectileSpawnCount", 1), ("initialSpawnTimer", 0.25f), ("bubbleSpawnCooldown", 10f), ("bubbleLingerTimer", 10f),
             ("bubbleSound", null), ("windupSound", null), ("attackSound", null), ("chargeSignifier", P("Signifier")), ("fangsPrefab", P("Fangs")),
-            ("notePrefab", P("Note")), ("numNotes", 4), ("noteSprites", new[] { CombatScene.Sprite() }), ("warningSignifier", P("Warning")),
+            ("notePrefab", P("Note")), ("numNotes", 4), ("noteSprites", new[] { Sprite() }), ("warningSignifier", P("Warning")),
             ("paranoiaEyePrefab", P("Eye")), ("timeBetweenEyes", 0.1f), ("ragPrefab", P("Rag")), ("timeBetweenRags", 0.1f),
         })
         {
             if (attack.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic) != null)
             {
-                EngineHost.Set(attack, name, value ?? CombatScene.Clip(name));
+                EngineHost.Set(attack, name, value ?? Clip(name));
             }
         }
         return attack;

@@ -94,6 +94,15 @@ public abstract class EngineTest : IDisposable
         return manager;
     }
 
+    /// <summary>A silent clip asset of the given length.</summary>
+    internal static AudioClip Clip(string name, float seconds = 1) => AudioClip.Create(name, (int)(seconds * 1000), 1, 1000, false);
+
+    internal static Sprite Sprite(int width = 32, int height = 32) =>
+        UnityEngine.Sprite.Create(new Texture2D(width, height), new Rect(0, 0, width, height), new Vector2(0.5f, 0.5f));
+
+    /// <summary>The audio source AudioManager spawned for the clip, while it lives.</summary>
+    protected static AudioSource Source(string clip) => GameObject.Find("Audio: " + clip)?.GetComponent<AudioSource>();
+
     /// <summary>One press of a key: a frame with it down, then a frame with it up.</summary>
     protected static void Tap(KeyCode key)
     {

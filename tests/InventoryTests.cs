@@ -11,7 +11,7 @@ public class InventoryTests : EngineTest
         var go = new GameObject("InventorySystem");
         go.SetActive(false);
         var system = go.AddComponent<InventorySystem>();
-        EngineHost.Set(system, "collectSound", AudioClip.Create("collect", 4410, 1, 44100, false));
+        EngineHost.Set(system, "collectSound", Clip("collect", 0.1f));
         go.SetActive(true);
 
         var menuObj = new GameObject("Inventory");
@@ -78,7 +78,7 @@ public class InventoryTests : EngineTest
         });
         EngineHost.LoadScene("Story");
         EngineHost.Step();
-        var icon = Sprite.Create(new Texture2D(8, 8), new Rect(0, 0, 8, 8), new Vector2(0.5f, 0.5f));
+        var icon = Sprite(8, 8);
         InventorySystem.instance.GiveInventoryItem(Item("Letter", "Signed M.", icon));
 
         EngineHost.LoadScene("Story");

@@ -199,7 +199,7 @@ public class PauseOptionsTests : EngineTest
         var combat = new GameObject("CombatManager");
         combat.SetActive(false);
         combat.AddComponent<CombatManager>().timeLeft = 100;
-        EngineHost.Set(combat.GetComponent<CombatManager>(), "battleMusic", AudioClip.Create("battle", 44100, 1, 44100, false));
+        EngineHost.Set(combat.GetComponent<CombatManager>(), "battleMusic", Clip("battle"));
         combat.SetActive(true);
         var player = StoryScene.Add<HealthComponent>("Player");
         var options = BuildOptions(out _, out _, out _);

@@ -33,7 +33,7 @@ public class SceneMapTests : EngineTest
         StoryScene.Build();
         var transition = BuildManagers();
         EngineHost.RegisterScene("Next", () => StoryScene.Add<ActionList>("ActionList"));
-        AudioManager.instance.PlaySound(AudioClip.Create("theme", 44100, 1, 44100, false), AudioType.BGM, true);
+        AudioManager.instance.PlaySound(Clip("theme"), AudioType.BGM, true);
         EngineHost.Step();
 
         transition.StartSceneChange("Next", "#FF0000", 2f);
@@ -79,7 +79,7 @@ public class SceneMapTests : EngineTest
         var location = lab.AddComponent<EnvironmentLocation>();
         EngineHost.Set(location, "locationName", "Laboratory");
         EngineHost.Set(location, "locationDescription", "Cold benches.");
-        EngineHost.Set(location, "locationSprite", Sprite.Create(new Texture2D(4, 4), new Rect(0, 0, 4, 4), new Vector2(0.5f, 0.5f)));
+        EngineHost.Set(location, "locationSprite", Sprite(4, 4));
         EngineHost.Set(location, "sceneToLoad", "LabScene");
         EngineHost.Listen(lab.AddComponent<Button>().onClick, new UnityAction(location.LocationButton_OnClick));
         var panel = Child(canvas, "LocationInfoPanel", false);

@@ -110,11 +110,11 @@ public class StandoffTests : EngineTest
             ["ClueRevolverMovePosition"] = Node(canvas, "RevolverOut", new Vector3(-600, 0, 0), true).GetComponent<RectTransform>(),
             ["PlayerPosition"] = player.transform, ["EnemyPosition"] = enemy.transform,
             ["DamageParticleSystem"] = Particles("Damage"), ["PlayerDamageParticleSystem"] = Particles("PlayerDamage"),
-            ["PlayerMuzzleParticleSystem"] = Particles("Muzzle"), ["bulletRicochetSounds"] = new[] { CombatScene.Clip("ricochet") },
+            ["PlayerMuzzleParticleSystem"] = Particles("Muzzle"), ["bulletRicochetSounds"] = new[] { Clip("ricochet") },
         };
         foreach (var sound in new[] { "shieldUpSound", "gunfireSound", "shieldResistSound", "shieldPenetrate", "shieldReflectSound", "playerHitSound" })
         {
-            fields[sound] = CombatScene.Clip(sound);
+            fields[sound] = Clip(sound);
         }
         foreach (var field in fields)
         {
@@ -127,8 +127,8 @@ public class StandoffTests : EngineTest
             return;
         }
         var controller = root.AddComponent<StandoffController>();
-        EngineHost.Set(controller, "gunCycleSound", CombatScene.Clip("cycle"));
-        EngineHost.Set(controller, "gunSelectSound", CombatScene.Clip("select"));
+        EngineHost.Set(controller, "gunCycleSound", Clip("cycle"));
+        EngineHost.Set(controller, "gunSelectSound", Clip("select"));
         EngineHost.Set(controller, "PlayerPosition", player.transform);
         EngineHost.Set(controller, "EnemyPosition", enemy.transform);
         EngineHost.Set(controller, "TutorialWindow", EngineHost.Prefab("StandoffTutorial", go =>

@@ -33,7 +33,6 @@ public class StoryEventTests : EngineTest
     }
 
 
-    static AudioSource Source(string clip) => GameObject.Find("Audio: " + clip)?.GetComponent<AudioSource>();
 
     [Fact]
     public void SaveEventsWriteTheirValuesAndProgressRespawnsTheInvestigation()
@@ -73,7 +72,7 @@ public class StoryEventTests : EngineTest
         var wall = new GameObject("Wall").AddComponent<BoxCollider2D>();
         door.enabled = false;
         var bgm = Event<SSE_PlayBGM>();
-        EngineHost.Set(bgm, "bgm", AudioClip.Create("theme", 44100, 1, 44100, false));
+        EngineHost.Set(bgm, "bgm", Clip("theme"));
         var pause = Event<SSE_Pause>();
         EngineHost.Set(pause, "waitTime", 0.5f);
 
@@ -143,7 +142,7 @@ public class StoryEventTests : EngineTest
         StoryScene.Build();
         var inventory = new GameObject("InventorySystem");
         inventory.SetActive(false);
-        EngineHost.Set(inventory.AddComponent<InventorySystem>(), "collectSound", AudioClip.Create("collect", 4410, 1, 44100, false));
+        EngineHost.Set(inventory.AddComponent<InventorySystem>(), "collectSound", Clip("collect", 0.1f));
         inventory.SetActive(true);
         EngineHost.Step();
         var key = ScriptableObject.CreateInstance<InventoryItem>();
@@ -252,7 +251,7 @@ public class StoryEventTests : EngineTest
         StoryScene.Build();
         BuildManagers();
         var bgm = Event<SSE_PlayBGM>();
-        EngineHost.Set(bgm, "bgm", AudioClip.Create("theme", 44100, 1, 44100, false));
+        EngineHost.Set(bgm, "bgm", Clip("theme"));
         EngineHost.Step();
 
         Run(bgm, Event<SSE_StartCombat>(e => e.combatSceneName = "Combat"));
