@@ -89,6 +89,8 @@ public class CameraPostProcessing : MonoBehaviour
 
     public void SetVinetteIntensity(float start, float finish, float duration)
     {
+        // The newest call wins over vignette tweens still queued, such as a line's fade back to 0.
+        ActionList.Actions.RemoveAll(action => action is PostProcessVignetteAction);
         SetVinetteIntensity(start, finish, duration, new EasingLinear());
     }
 

@@ -233,13 +233,13 @@ public class DialogueController : MonoBehaviour
                 displayedCharacters++;
                 continue;
             }
+            displayedCharacters++;
             // Clear text after the current section and show it in white after animating
             bodyText.GetComponent<TextMeshProUGUI>().text = 
                 displayedText.Substring(0, displayedCharacters) + 
                 "<color=#00000000>" +
                 displayedText.Substring(displayedCharacters) +
                 "</color>";
-            displayedCharacters++;
             // Dialogue is scheduled to stop typing after current character, so don't play a sound
             if (!finishedTyping) {
                 yield return new WaitForSeconds(letterPause);

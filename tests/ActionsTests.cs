@@ -42,13 +42,13 @@ public class ActionsTests : EngineTest
     {
         var mid = new (IEasing easing, float at, float expected)[]
         {
-            (new EasingLinear(), 0.5f, 0.5f), (new EasingInQuad(), 0.5f, 0.0625f), (new EasingOutQuad(), 0.5f, 0.75f),
+            (new EasingLinear(), 0.5f, 0.5f), (new EasingInQuad(), 0.5f, 0.25f), (new EasingOutQuad(), 0.5f, 0.75f),
             (new EasingOutQuart(), 0.5f, 0.9375f), (new EasingInOutQuart(), 0.25f, 0.03125f), (new EasingInOutQuart(), 0.75f, 0.96875f),
             (new EasingInBack(), 0.5f, -0.0876975f), (new EasingOutBack(8), 0.5f, 1.300395f), (new EasingOutBack(), 0.5f, 0.875f),
             (new EasingInOutBack(), 0.25f, -0.0996818f), (new EasingInOutBack(), 0.5f, 0.5f), (new EasingInCircular(), 0.5f, 0.1339746f),
             (new EasingInElastic(), 0.5f, -0.015625f), (new EasingOutElastic(), 0.5f, 1.015625f), (new EasingInExpo(), 0.5f, 0.03125f),
             (new EasingOutExponential(), 0.5f, 0.96875f), (new EasingOutSin(), 0.5f, 0.7071068f), (new EasingBouse(), 0.5f, 0.765625f),
-            (new EasingReverse(new EasingInQuad()), 0.5f, 0.9375f), (new EasingCurve(AnimationCurve.EaseInOut(0, 0, 1, 1)), 0.5f, 0.5f),
+            (new EasingReverse(new EasingInQuad()), 0.5f, 0.75f), (new EasingCurve(AnimationCurve.EaseInOut(0, 0, 1, 1)), 0.5f, 0.5f),
             (new EasingPingPong(new EasingLinear()), 0.25f, 0.5f), (new EasingPingPong(new EasingLinear()), 0.5f, 1),
         };
         foreach (var (easing, at, expected) in mid)

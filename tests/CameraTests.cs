@@ -124,7 +124,7 @@ public class CameraTests : EngineTest
         Assert.Equal(0, Get<LensDistortion>().intensity.value);
         EngineHost.Step(0.75f);
         Near(0.8f, vignette.intensity.value);
-        Near(0.25f, Get<ChromaticAberration>().intensity.value); // 0.2 + 0.8 * 0.5^4
+        Near(0.4f, Get<ChromaticAberration>().intensity.value); // 0.2 + 0.8 * 0.5^2
         Near(0.5f, vignette.color.value.g);
         Near(0.5f, Get<LensDistortion>().intensity.value); // -1 + 2 * 0.75
         Near(0.5f, post.JaggedBorderMaterial.GetFloat("_Alpha"));
@@ -200,7 +200,7 @@ public class CameraTests : EngineTest
         EngineHost.Step(0.5f);
         Assert.Equal(new Vector4(2, 3, 0, 0), material.GetVector("_Center"));
         var names = new[] { "_EdgeWidthL1", "_IntensityL1", "_IntensityL2", "_RayCountL1", "_LineThicknessL1", "_Alpha" };
-        Assert.Equal(new[] { 3, 2, 0.0625f, 4, 0.5f, 0.5f }, System.Array.ConvertAll(names, material.GetFloat));
+        Assert.Equal(new[] { 3, 2, 0.25f, 4, 0.5f, 0.5f }, System.Array.ConvertAll(names, material.GetFloat));
         EngineHost.Step(0.5f);
         Assert.Equal(new[] { 4, 3, 1, 6, 1, 1f }, System.Array.ConvertAll(names, material.GetFloat));
 

@@ -172,7 +172,8 @@ public class DialogueTests : EngineTest
         EngineHost.RegisterAsset("SFX/blip", Clip("blip"));
         EngineHost.RegisterAsset("BGM/song", Clip("song"));
         var d = Dialogue("Tags", (Speaker.Left,
-            "A{flash 0.5 #FF0000}B{sound \"blip\"}{music \"song\"}C{shake 0.5 2}<b>D</b>{spritePulse 1.5 0.2 0.2}E{vignette 0.8 0.1}F{bogus}G{mute 0.2}H"));
+            "A{flash 0.5 #FF0000}B{sound \"blip\"}{music \"song\"}C{shake 0.5 2}<b>D</b>{spritePulse 1.5 0.2 0.2}E{vignette 0.8 0.1}F{bogus}G{mute 0.2}H"),
+            (Speaker.Right, "{vignette 0.6 0.2}I"));
         var seen = new List<string>();
         AudioSource music = null;
         Play(d);
@@ -203,6 +204,9 @@ public class DialogueTests : EngineTest
         Assert.True(music == null);
         Assert.True(CameraPostProcessing.Instance.GetComponent<UnityEngine.Rendering.Volume>().profile.TryGet(out Vignette vignette));
         Assert.Equal(0.8f, vignette.intensity.value, 3);
+        DialogueSystem.instance.ProgressDialogue(Started); // a tag at a line's start wins over the line change's fade to 0
+        EngineHost.Run(0.4f);
+        Assert.Equal(0.6f, vignette.intensity.value, 3);
     }
 
     [Fact]
@@ -212,7 +216,7 @@ public class DialogueTests : EngineTest
         Play(Dialogue("Pause", (Speaker.Left, "Wait{pause 0.5}ing."), (Speaker.Left, "So{pause 5}on.")));
         Assert.True(EngineHost.RunUntil(() => Shown.StartsWith("Wai"), 1));
         EngineHost.Run(0.4f);
-        Assert.StartsWith(Shown, "Wait");
+        Assert.Equal("Wait", Shown); // the letter before a pause shows during it
         Assert.True(EngineHost.RunUntil(() => Shown == "Waiting." && Controller.finishedTyping, 0.5f));
 
         DialogueSystem.instance.ProgressDialogue(Started);

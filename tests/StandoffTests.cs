@@ -181,6 +181,11 @@ public class StandoffTests : EngineTest
         var standoff = EnterStandoff(first);
         var manager = CombatManager.instance;
         Assert.True(manager.inStandoff);
+        Assert.True(EngineHost.RunUntil(() => BossShieldSequence.Instance.IsAnimating, 1));
+        Assert.True(EngineHost.RunUntil(() => !BossShieldSequence.Instance.IsAnimating, 10));
+        float shieldDone = Time.time;
+        Assert.True(EngineHost.RunUntil(() => Selection.Instance.ActionList.Actions.Count != 0, 1)); // the menu opens
+        Assert.InRange(Time.time - shieldDone, 0.2f, 0.3f); // after a 0.25 s hold
         var shield = BossShield.Instance;
         Assert.True(EngineHost.RunUntil(() => ShieldText() == "You have no proof!", 10));
         Assert.Equal(new[] { "pre" }, log);

@@ -4,8 +4,8 @@ namespace Actions
     {
         public float Ease(float percent)
         {
-            // Fourth power of progress; 0.5 maps to 0.0625.
-            return percent * percent * percent * percent;
+            // Square of progress; 0.5 maps to 0.25.
+            return percent * percent;
         }
     }
 }

@@ -81,7 +81,7 @@ namespace ClueSelection
                 new WaitUntilAction(() => BossShieldSequence.Instance.IsAnimating)
             );
 
-            Actionlist.AddAction(new EmptyAction(){ Delay = 0.25f, Blocking=true});
+            Actionlist.AddAction(new EmptyAction(){ Duration = 0.25f, Blocking=true});
 
             Actionlist.AddAction(
                 new EventAction(() => {
