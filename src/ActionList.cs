@@ -133,7 +133,7 @@ public class ActionList : MonoBehaviour
 
     public bool Remove(Action a)
     {
-        return currentActions.Remove(a);
+        return currentActions.Remove(a) || unaddedActions.Remove(a);
     }
 
     /// <summary>

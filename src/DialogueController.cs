@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Globalization;
 using Actions;
 using TMPro;
 using UnityEngine;
@@ -111,9 +112,8 @@ public class DialogueController : MonoBehaviour
                         col.a = 0.5f;
                         if (substrings.Length > 1) {
                             var args = substrings[1].Split(' ');
-                            // float.Parse uses the current culture, so decimal separators in tags
-                            // depend on system locale.
-                            duration = float.Parse(args[0]);
+                            // Tags always use '.' as the decimal separator, whatever the system locale.
+                            duration = float.Parse(args[0], CultureInfo.InvariantCulture);
                             if (args.Length > 1) {
                                 ColorUtility.TryParseHtmlString(args[1], out col);
                                 Debug.Log(col);
@@ -148,7 +148,7 @@ public class DialogueController : MonoBehaviour
                         int shakes = 1;
                         if (substrings.Length > 1) {
                             var args = substrings[1].Split(' ');
-                            trauma = float.Parse(args[0]);
+                            trauma = float.Parse(args[0], CultureInfo.InvariantCulture);
                             if (args.Length > 1) {
                                 shakes = int.Parse(args[1]);
                             }
@@ -169,7 +169,7 @@ public class DialogueController : MonoBehaviour
                         }
                         float sec = 0;
                         if (substrings.Length > 1)
-                            sec = float.Parse(substrings[1].Split(' ')[0]);
+                            sec = float.Parse(substrings[1].Split(' ')[0], CultureInfo.InvariantCulture);
                         else
                             Debug.LogError("Error: pause event requires a time");
                         if (finishedTyping) { // Go to next line in dialogue
@@ -183,7 +183,7 @@ public class DialogueController : MonoBehaviour
                         float timeToFade = 0.01f;
                         if (substrings.Length > 1) {
                             var args = substrings[1].Split(' ');
-                            timeToFade = float.Parse(args[0]);
+                            timeToFade = float.Parse(args[0], CultureInfo.InvariantCulture);
                         }
                         AudioManager.instance.FadeOutAllBGM(timeToFade);
                         break;
@@ -194,11 +194,11 @@ public class DialogueController : MonoBehaviour
                         if (substrings.Length > 1) {
                             var args = substrings[1].Split(' ');
                             if (args.Length > 0)
-                                amount = float.Parse(args[0]);
+                                amount = float.Parse(args[0], CultureInfo.InvariantCulture);
                             if (args.Length > 1)
-                                pulseTime = float.Parse(args[1]);
+                                pulseTime = float.Parse(args[1], CultureInfo.InvariantCulture);
                             if (args.Length > 2) 
-                                easeTime = float.Parse(args[2]);
+                                easeTime = float.Parse(args[2], CultureInfo.InvariantCulture);
                         }
                         PortraitManager.instance.PulseAnimation(speakerIsLeft, amount, pulseTime, easeTime);
                         break;
@@ -207,9 +207,9 @@ public class DialogueController : MonoBehaviour
                         float fadeTime = 0.5f;
                         if (substrings.Length > 1) {
                             var args = substrings[1].Split(' ');
-                            intensity = float.Parse(args[0]);
+                            intensity = float.Parse(args[0], CultureInfo.InvariantCulture);
                             if (args.Length > 1)
-                                fadeTime = float.Parse(args[1]);
+                                fadeTime = float.Parse(args[1], CultureInfo.InvariantCulture);
 
                         }
                         CameraPostProcessing.Instance.SetVinetteIntensity(
@@ -292,9 +292,8 @@ public class DialogueController : MonoBehaviour
 
     public void SetText(string _text) {
         finishedTyping = false;
-        // A new IEnumerator is passed here, not the running one, so this call does not stop the
-        // coroutine that is already running.
-        StopCoroutine(TypeText());
+        // Stops the previous line's typing and auto advance, so only the new line's coroutine runs.
+        StopAllCoroutines();
         displayedText = _text;
         displayedCharacters = 0;
         bodyText.GetComponent<TextMeshProUGUI>().text = displayedText;

@@ -73,11 +73,11 @@ public class DialogueSystem : MonoBehaviour
         }
     }
     /// <summary>
-    /// Starting a new dialogue first ends the current one, which runs its finish callbacks. The
-    /// dialogue array must not be empty.
+    /// Starting a new dialogue first ends the current one (a one-off line too), which runs its
+    /// finish callbacks. The dialogue array must not be empty.
     /// </summary>
     public void PlayDialogue(DialogueObject dialogueObj) {
-        if (currentDialogue != null) {
+        if (currentDialogue != null || controller != null) {
             EndDialogue();
         }
 
@@ -135,15 +135,16 @@ public class DialogueSystem : MonoBehaviour
 
     /// <summary>
     /// One-off line with no asset. currentDialogue stays null, so UpdatePortraits does nothing and
-    /// the next advance ends it.
+    /// the next advance ends it, switching interaction back on.
     /// </summary>
     public void PlayDialogue(string text, string speaker) {
-        if (currentDialogue != null) {
+        if (currentDialogue != null || controller != null) {
             EndDialogue();
         }
         currentDialogue = null;
         lineNum = 0;
         spawnedThisFrame = true;
+        enableInteractionOnEnd = true;
         InteractionSystem.instance.DisableInteract();
         controller = Instantiate(controllerPrefab).GetComponent<DialogueController>();
         controller.SetText(text);
@@ -207,7 +208,8 @@ public class DialogueSystem : MonoBehaviour
 
         if (controller != null)
             Destroy(controller.gameObject);
-
+        // Cleared now, as the object goes only at the end of the frame.
+        controller = null;
 
         var prevDialogue = currentDialogue;
         currentDialogue = null;

@@ -315,6 +315,7 @@ public class PortraitManager : MonoBehaviour
             // texture below, giving a crossfade.
             GameObject duplicate = Instantiate(fullscreenImage, fullscreenImage.transform.parent);
             ActionList.instance.Add(new ActionList.CanvasFadeAction(duplicate, 0f, 0.5f));
+            ActionList.instance.Add(new ActionList.CallbackAction(duplicate, () => Destroy(duplicate), 0.5f));
         }
         fullscreenImage.GetComponent<RawImage>().texture = sprite.texture;
     }

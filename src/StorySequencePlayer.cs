@@ -22,8 +22,8 @@ public class StorySequencePlayer : MonoBehaviour
 
     public void PlaySequence()
     {
-        // Subscribed before PlaySequence, so a sequence that finishes inside that call still
-        // runs postSequenceEvents; an empty sequence never raises onSequenceFinish.
+        // Subscribed before PlaySequence, so a sequence that finishes inside that call, an empty
+        // one too, still runs postSequenceEvents.
         StorySequenceSystem.instance.onSequenceFinish += Instance_onSequenceFinish;
         ActionsManager.instance.storySequenceActive?.Invoke(true);
 

@@ -98,11 +98,12 @@ public class StorySequenceSystem : MonoBehaviour
 
     public void PlaySequence(List<SSEvent> sequence)
     {
-        // A null or empty list clears the current sequence and returns without raising
+        // A null or empty list clears the current sequence and finishes at once, raising
         // onSequenceFinish.
         if (sequence == null || sequence.Count <= 0)
         {
             currentSequence = null;
+            SequenceExit();
             return;
         }
         if (!initialized)

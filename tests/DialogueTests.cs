@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using TMPro;
 using UnityEngine;
@@ -163,6 +164,14 @@ public class DialogueTests : EngineTest
         EngineHost.Step();
         Assert.Null(Controller);
         Assert.True(InteractionSystem.instance.canInteract);
+
+        // A dialogue started over a one-off line ends that line and takes its place.
+        DialogueSystem.instance.PlayDialogue("Found a map.", "Note");
+        var oneOff = Controller;
+        Play(Dialogue("After", (Speaker.Left, "Hm.")));
+        EngineHost.Step();
+        Assert.True(oneOff == null);
+        Assert.Equal("Ann", SpeakerName);
     }
 
     [Fact]
@@ -212,8 +221,20 @@ public class DialogueTests : EngineTest
     [Fact]
     public void PauseTagHoldsTypingUntilItEndsOrAPressDumpsTheRest()
     {
+        // Tags read '.' as the decimal separator on a system whose own is ','.
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
         StoryScene.Build();
-        Play(Dialogue("Pause", (Speaker.Left, "Wait{pause 0.5}ing."), (Speaker.Left, "So{pause 5}on.")));
+        Play(Dialogue("Pause", (Speaker.Left, "Typed one letter at a time."), (Speaker.Left, "Then this one, as slowly."),
+            (Speaker.Left, "Wait{pause 0.5}ing."), (Speaker.Left, "So{pause 5}on.")));
+        // Two presses in one frame finish a line and start the next, whose typing alone then runs.
+        EngineHost.Run(0.1f);
+        DialogueSystem.instance.ProgressDialogue(Started);
+        DialogueSystem.instance.ProgressDialogue(Started);
+        EngineHost.Run(0.6f);
+        Assert.False(Controller.finishedTyping);
+        Assert.True(EngineHost.RunUntil(() => Controller.finishedTyping, 0.5f));
+
+        DialogueSystem.instance.ProgressDialogue(Started);
         Assert.True(EngineHost.RunUntil(() => Shown.StartsWith("Wai"), 1));
         EngineHost.Run(0.4f);
         Assert.Equal("Wait", Shown); // the letter before a pause shows during it

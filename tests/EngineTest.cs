@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
 using UnityEngine;
@@ -17,6 +18,8 @@ public abstract class EngineTest : IDisposable
 {
     protected readonly string dataPath = Path.Combine(Path.GetTempPath(), "program-tests-" + Guid.NewGuid().ToString("N"));
 
+    readonly CultureInfo culture = CultureInfo.CurrentCulture;
+
     protected EngineTest()
     {
         EngineHost.Reset("Story");
@@ -33,6 +36,7 @@ public abstract class EngineTest : IDisposable
         string exceptions = string.Join("\n", System.Linq.Enumerable.Select(
             System.Linq.Enumerable.Where(EngineHost.Logs, l => l.type == LogType.Exception), l => l.message));
         EngineHost.Reset();
+        CultureInfo.CurrentCulture = culture;
         Directory.Delete(dataPath, true);
         // Unity logs an exception in a script's message and goes on; a test fails on any.
         Assert.True(exceptions.Length == 0, "A script threw during the test:\n" + exceptions);

@@ -41,7 +41,8 @@ namespace Actions
             Text.ForceMeshUpdate();
             var textInfo = Text.textInfo;
             
-            var isDone = true;
+            // An empty text has nothing to fade, so the action ends at once.
+            var isDone = textInfo.characterCount > 0;
             for (int i = 0; i < textInfo.characterCount; ++i)
             {
                 var charInfo = textInfo.characterInfo[i];
@@ -59,11 +60,15 @@ namespace Actions
                 float alpha = Mathf.Clamp01((ActiveTime - charTimeOffset) / characterFadeTime );
                 var alphaValue = Mathf.Lerp(startAlpha, endAlpha, alpha);
 
-                // Each character is a quad of four vertices, and all four get the same alpha.
-                colors[vertexIndex + 0].a = (byte)Mathf.Clamp(alphaValue * 255, 0, 255);
-                colors[vertexIndex + 1].a = (byte)Mathf.Clamp(alphaValue * 255, 0, 255);
-                colors[vertexIndex + 2].a = (byte)Mathf.Clamp(alphaValue * 255, 0, 255);
-                colors[vertexIndex + 3].a = (byte)Mathf.Clamp(alphaValue * 255, 0, 255);
+                // Each visible character is a quad of four vertices, and all four get the same
+                // alpha. Spaces and other invisible characters have no quad of their own.
+                if (charInfo.isVisible)
+                {
+                    colors[vertexIndex + 0].a = (byte)Mathf.Clamp(alphaValue * 255, 0, 255);
+                    colors[vertexIndex + 1].a = (byte)Mathf.Clamp(alphaValue * 255, 0, 255);
+                    colors[vertexIndex + 2].a = (byte)Mathf.Clamp(alphaValue * 255, 0, 255);
+                    colors[vertexIndex + 3].a = (byte)Mathf.Clamp(alphaValue * 255, 0, 255);
+                }
 
                 if (i == textInfo.characterCount - 1 && Mathf.Approximately(alphaValue, endAlpha))
                 {
