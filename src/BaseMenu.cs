@@ -91,8 +91,9 @@ public class BaseMenu : MonoBehaviour
 
     protected void Start()
     {
-        // Starts hidden without animation; IsEnabled is already false, so this returns early and
-        // leaves the CanvasGroup as set in the scene.
+        // Starts hidden without animation, whatever the CanvasGroup was set to in the scene;
+        // IsEnabled is set first so the call does not return early.
+        IsEnabled = true;
         SetEnabled(false, true);
     }
 

@@ -114,9 +114,7 @@ public class CharacterBioManager : BaseMenu
         foreach (Transform traitInfo in characterContainer.transform)
         {
             CharacterBioSelection traitInfoBio = traitInfo.GetComponent<CharacterBioSelection>();
-            // Contains is a substring test, so the first button whose ID contains charID matches,
-            // e.g. "A" also matches "AB".
-            if (traitInfoBio.charBio.charID.Contains(charID))
+            if (traitInfoBio.charBio.charID == charID)
             {
                 traitInfoBio.charBio.UpdateTraitProgress(traitType, newStatus);   
                 break;
@@ -135,7 +133,7 @@ public class CharacterBioManager : BaseMenu
         foreach (Transform traitInfo in characterContainer.transform)
         {
             CharacterBioSelection traitInfoBio = traitInfo.GetComponent<CharacterBioSelection>();
-            if (traitInfoBio.charBio.charID.Contains(charID))
+            if (traitInfoBio.charBio.charID == charID)
             {
                 traitInfoBio.charBio.UpdateCharNameProgress(newStatus);
                 // Update the character button to reflect the change
@@ -164,8 +162,7 @@ public class CharacterBioManager : BaseMenu
         foreach (Transform traitInfo in characterContainer.transform)
         {
             CharacterBioSelection traitInfoBio = traitInfo.GetComponent<CharacterBioSelection>();
-            // Without a break, every ID containing charID is updated.
-            if (traitInfoBio.charBio.charID.Contains(charID))
+            if (traitInfoBio.charBio.charID == charID)
             {
                 traitInfoBio.charBio.UpdateBioTextProgress(newStatus);
             }

@@ -20,8 +20,9 @@ public class CharacterBioSelection : MonoBehaviour
 
     public void Update()
     {
-        // Pressing F anywhere updates the Likes progress for every button at once.
-        if (Input.GetKeyDown(KeyCode.F))
+        // While the bios menu is testing, pressing F updates the Likes progress for every button
+        // at once.
+        if (CharacterBioManager.Instance.testing && Input.GetKeyDown(KeyCode.F))
         {
             charBio.UpdateTraitProgress(TraitType.Likes, 1);
         }

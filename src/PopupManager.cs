@@ -34,13 +34,14 @@ public class PopupManager : MonoBehaviour
 
         //fade out
         anim.SetBool("FadeOut", true);
+        // The animator moves to the fade state on its next update, so its length is read a frame
+        // later.
+        yield return null;
 
         //disable
         yield return new WaitForSecondsRealtime(
             anim.GetCurrentAnimatorStateInfo(0).length
         );
-        // The wait uses the state length read right after setting FadeOut, which may still be the
-        // previous state.
         gameObject.SetActive(false);
     }
 }

@@ -123,6 +123,7 @@ public class CharacterBioTests : EngineTest
         Click("BiosIcon");
         Assert.True(manager.GetEnabled());
         Assert.False(InteractionSystem.instance.canInteract);
+        Tap(KeyCode.F); // raises Likes only while testing
         Click("CharacterBios/Bios/Stranger");
         Assert.Same(add.charBio.portrait, GameObject.Find("CharacterBios/Portrait").GetComponent<Image>().sprite);
         Assert.Equal("Stranger", Text("CharacterBios/Name"));

@@ -46,13 +46,16 @@ public class InventoryTests : EngineTest
         var system = Build();
         EngineHost.Step();
         var knife = Item("Knife", "Found in the hall.");
+        // The menu starts hidden, though its canvas is shown as the scene leaves it.
+        var canvas = InventoryController.Instance.GetComponent<CanvasGroup>();
+        Assert.Equal(0f, canvas.alpha);
+        Assert.False(canvas.interactable);
 
         system.GiveInventoryItem(knife);
         Assert.True(system.HasItem(knife));
         Assert.Equal("Knife", SaveSystem.instance.LoadObject<InventorySystem.Inventory>("inventory").items.Single().displayName);
         Assert.True(GameObject.Find("Audio: collect").GetComponent<AudioSource>().isPlaying);
 
-        var canvas = InventoryController.Instance.GetComponent<CanvasGroup>();
         system.ToggleInventoryInput(Performed());
         Assert.False(InventoryController.Instance.GetEnabled());
         system.ToggleInventoryInput(Started);

@@ -72,8 +72,13 @@ public class SplashTitleTests : EngineTest
         Assert.Equal(0f, logos[1].alpha, 3);
         Assert.InRange(logos[2].alpha, 0.01f, 1f);
 
+        // On a machine with no keyboard, the mouse still skips.
+        var keyboard = typeof(UnityEngine.InputSystem.Keyboard).GetProperty("current");
+        var attached = keyboard.GetValue(null);
+        keyboard.SetValue(null, null);
         EngineHost.Press(KeyCode.Mouse0);
         EngineHost.Step();
+        keyboard.SetValue(null, attached);
         Assert.Equal("TitleScreen", Scene);
     }
 

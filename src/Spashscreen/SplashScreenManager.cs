@@ -105,9 +105,10 @@ namespace Spashscreen
         
         private void Update()
         {
-            // Keyboard.current or Mouse.current is null when no such device is present.
-            if (Keyboard.current.anyKey.wasPressedThisFrame || Mouse.current.leftButton.wasPressedThisFrame ||
-                Mouse.current.rightButton.wasPressedThisFrame)
+            // Keyboard.current or Mouse.current is null when no such device is present; the other
+            // device still skips.
+            if (Keyboard.current?.anyKey.wasPressedThisFrame == true || Mouse.current?.leftButton.wasPressedThisFrame == true ||
+                Mouse.current?.rightButton.wasPressedThisFrame == true)
             {
                 // Clearing first drops the pending callback, so a skip does not also start the
                 // next logo a second time.
