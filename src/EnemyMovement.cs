@@ -76,6 +76,7 @@ public class EnemyMovement : MonoBehaviour
         if (player == null)
         {
             Debug.LogError($"EnemyMovement: No GameObject with tag 'Player' found in scene for {gameObject.name}");
+            return;
         }
         // The charge aims at the player's position at the moment of the call and does not track
         // them afterwards.

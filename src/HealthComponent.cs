@@ -30,11 +30,20 @@ public class HealthComponent : MonoBehaviour, IDamageable
         currentHealth = maxHealth; //setting to max health
 
         //stop i-frames when the players health is at 1 during standoff
-        CombatManager.instance.standOffTriggered += () =>
-        {
-            StopAllCoroutines();
-            ToggleInvulnerability(false);
-        };
+        CombatManager.instance.standOffTriggered += OnStandoffTriggered;
+    }
+
+    private void OnStandoffTriggered()
+    {
+        StopAllCoroutines();
+        ToggleInvulnerability(false);
+    }
+
+    private void OnDestroy()
+    {
+        // The combat manager may outlive this object, so its standoff no longer reaches it.
+        if (CombatManager.instance != null)
+            CombatManager.instance.standOffTriggered -= OnStandoffTriggered;
     }
 
     private void OnEnable()
@@ -45,7 +54,7 @@ public class HealthComponent : MonoBehaviour, IDamageable
     public void Heal(int health)
     {
         //add health 
-        currentHealth = Math.Clamp(currentHealth + health, 0, 3);
+        currentHealth = Math.Clamp(currentHealth + health, 0, maxHealth);
     }
 
     public bool TakeDamage(int damage)

@@ -80,7 +80,7 @@ public class RagSpiral : ThemedAttackBase
         }
     }
     /// <summary>
-    /// Recovery removes rags but leaves unconsumed warnings in place.
+    /// Recovery removes rags and any warnings the attack did not turn into rags.
     /// </summary>
     protected override void StartRecovery()
     {
@@ -90,6 +90,12 @@ public class RagSpiral : ThemedAttackBase
             Destroy(rag);
         }
         activeRags.Clear();
+
+        foreach (GameObject sig in warningSignifiers)
+        {
+            Destroy(sig);
+        }
+        warningSignifiers.Clear();
     }
 
     public override void Interrupt()

@@ -127,6 +127,13 @@ public class EnemyTests : EngineTest
         EngineHost.Run(0.6f);
         Assert.Equal(stopped, enemy.position);
         Assert.True(Vector3.Distance(stopped, PlayerManager.Instance.transform.position) < Vector3.Distance(before, PlayerManager.Instance.transform.position) - 1);
+
+        // With no object tagged Player, a charge only reports it.
+        PlayerManager.Instance.gameObject.tag = "Untagged";
+        var other = new GameObject("Other").AddComponent<EnemyMovement>();
+        other.StartMovement(EnemyMovement.MovementBehavior.Charge, null, 1f);
+        Assert.Null(other.moveAction);
+        Assert.Equal(LogType.Error, EngineHost.Logs.Last().type);
     }
 
     [Fact]

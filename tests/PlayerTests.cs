@@ -77,6 +77,7 @@ public class PlayerTests : EngineTest
         var enemy = EnemyController.Instance.gameObject;
         enemy.AddComponent<BoxCollider2D>();
         var enemyHealth = enemy.AddComponent<HealthComponent>();
+        EngineHost.Set(enemyHealth, "maxHealth", 5);
         EngineHost.Step();
 
         var own = CombatScene.Hit(player.gameObject, "PlayerBullet");
@@ -86,14 +87,21 @@ public class PlayerTests : EngineTest
         Assert.True(own && ownEnemy);
         Assert.False(shot);
         Assert.Equal(3, player.Health.GetHealth());
-        Assert.Equal(2, enemyHealth.GetHealth());
+        Assert.Equal(4, enemyHealth.GetHealth());
 
         var body = new GameObject("Body");
         body.AddComponent<EnemyHurtPlayer>();
         EngineHost.Send(body, "OnCollisionEnter2D", EngineHost.Collision(enemy.GetComponent<Collider2D>()));
         EngineHost.Send(body, "OnCollisionEnter2D", EngineHost.Collision(player.GetComponent<Collider2D>()));
         Assert.Equal(2, player.Health.GetHealth());
-        Assert.Equal(2, enemyHealth.GetHealth());
+        Assert.Equal(4, enemyHealth.GetHealth());
+        enemyHealth.Heal(3);
+        Assert.Equal(5, enemyHealth.GetHealth()); // up to its own maximum
+
+        // Once destroyed, it is no longer told of a standoff.
+        Object.Destroy(enemyHealth);
+        EngineHost.Step();
+        Assert.DoesNotContain(CombatManager.instance.standOffTriggered.GetInvocationList(), d => d.Target == (object)enemyHealth);
     }
 
     [Fact]

@@ -45,9 +45,9 @@ public class StandoffTests : EngineTest
 
     static ParticleSystem Particles(string name) => EngineHost.Prefab(name, go => go.AddComponent<ParticleSystem>()).GetComponent<ParticleSystem>();
 
-    /// <summary>The standoff prefab: the shield and its sequence, the revolver menu, the bullet trail and path, and
-    /// (unless harness) StandoffController with its tutorial window.</summary>
-    public static GameObject StandoffPrefab(bool harness = false) => EngineHost.Prefab("Standoff", root =>
+    /// <summary>The standoff prefab: the shield and its sequence, the revolver menu, the bullet trail and path (the
+    /// first pathPoints of four points), and (unless harness) StandoffController with its tutorial window.</summary>
+    public static GameObject StandoffPrefab(bool harness = false, int pathPoints = 4) => EngineHost.Prefab("Standoff", root =>
     {
         var player = Node(root, "PlayerPosition", new Vector3(0, -3, 0));
         var enemy = Node(root, "EnemyPosition", new Vector3(0, 3, 0));
@@ -97,8 +97,9 @@ public class StandoffTests : EngineTest
         trail.TrailParticleSystem = Node(trailObj, "TrailParticles").AddComponent<ParticleSystem>();
         trail.ReflectionParticlePrefab = Particles("Reflection");
         trail.ImpactParticlePrefab = Particles("Impact");
+        trail.ImpactParticlePrefab.gameObject.tag = "Impact";
         var pathObj = Node(root, "ClueBulletPath");
-        foreach (var p in new[] { new Vector3(0, 2.5f, 0), new Vector3(6, 0, 0), new Vector3(-6, -1, 0), new Vector3(0, -3, 0) })
+        foreach (var p in new[] { new Vector3(0, 2.5f, 0), new Vector3(6, 0, 0), new Vector3(-6, -1, 0), new Vector3(0, -3, 0) }.Take(pathPoints))
         {
             Node(pathObj, "Point", p);
         }
@@ -239,6 +240,7 @@ public class StandoffTests : EngineTest
         Assert.True(EngineHost.RunUntil(() => GameObject.Find("Audio: ricochet") != null, 5));
         Assert.Equal(new[] { "pre" }, log);
         Assert.True(EngineHost.RunUntil(() => !standoff, 15));
+        Assert.Single(GameObject.FindGameObjectsWithTag("Impact")); // the bullet hits the player once
         Assert.Equal(new[] { "pre", overridden ? "wrong 0" : "wrong" }, log);
         Assert.Same(phase, manager.currentPhase);
         Assert.False(manager.inStandoff);
@@ -249,6 +251,17 @@ public class StandoffTests : EngineTest
         var next = NextStandoff();
         Assert.True(EngineHost.RunUntil(() => CanSelect(next), 20));
         Assert.Null(Tutorial());
+    }
+
+    [Fact]
+    public void WrongBulletOnAOnePointPathStillRestartsThePhase()
+    {
+        CombatScene.Begin(Phase("shield", 3), StandoffPrefab(pathPoints: 1));
+        var standoff = NextStandoff();
+        OpenMenu(standoff);
+        standoff.ConfirmInput(Started);
+        Assert.True(EngineHost.RunUntil(() => !standoff, 30));
+        Assert.Equal(new[] { "pre", "wrong" }, log);
     }
 
     [Fact]

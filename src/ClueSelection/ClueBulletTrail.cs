@@ -63,14 +63,15 @@ namespace ClueSelection
         public void ExecutePath(ClueBulletPath clueBulletPath, Actions.ActionList actionList, float delay = 0, bool isBlocking = false)
         {
             TrailRenderer.enabled = false;
-            // With an empty path nothing is queued and the trail renderer stays disabled.
-            if (clueBulletPath.Path.Length == 0)
+            // With fewer than two points there is no segment to travel, so nothing is queued and the
+            // trail renderer stays disabled.
+            if (clueBulletPath.Path.Length < 2)
                 return;
 
             // The object is moved to the first point while the trail is off, so the jump to the
             // start leaves no streak.
             gameObject.transform.position = clueBulletPath.Path[0].position;
-            // A path of N points gives N-1 segments; a single point gives an empty list.
+            // A path of N points gives N-1 segments.
             List<Line> path = new List<Line>(clueBulletPath.Path.Length - 1);
             for (int i = 0; i < clueBulletPath.Path.Length - 1; i++)
                 path.Add(new Line(clueBulletPath.Path[i].transform.position, clueBulletPath.Path[i + 1].transform.position));
@@ -216,9 +217,9 @@ namespace ClueSelection
                 // Speed ramps from StartSpeed to EndSpeed by the eased progress, so the bullet
                 // accelerates along the path.
                 CurrentDistance += math.lerp(StartSpeed, EndSpeed, Easing.Ease(videoTime)) * Time.deltaTime;
-                // Progress is measured before this frame's advance, so the action runs one more
-                // frame after the snap to the end.
-                return videoTime < 1;
+                // The action ends on the frame it snaps to the end, so the last-line hit is reported
+                // once.
+                return videoTime < 0.99f;
             }
         }
 

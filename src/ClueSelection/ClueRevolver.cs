@@ -81,6 +81,13 @@ namespace ClueSelection
                 Blocking = true
             });
 
+            // Delay Over Spin
+            ActionList.AddAction(new EmptyAction()
+            {
+                Duration = OverSpinDelay,
+                Blocking = true
+            });
+
             // Spin Back
             ActionList.AddAction(new RotateAction()
             {

@@ -227,5 +227,12 @@ namespace ClueSelection
         {
             Actionlist.Update();
         }
+
+        private void OnDestroy()
+        {
+            // The menu and its manager may outlive this standoff, so their events stop reaching it.
+            ClueSelectionManager.Instance.OnClueSelectionSequenceEndedEvent -= OnClueSelectionSequenceEndedEvent;
+            ClueSelection.Instance.OnOptionSelected -= OptionSelected;
+        }
     }
 }
