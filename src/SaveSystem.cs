@@ -75,11 +75,11 @@ public class SaveSystem : MonoBehaviour
         {
             return;
         }
-        foreach (string obj in deletedObjects.deletedObjects)
+        foreach (string objectName in deletedObjects.deletedObjects)
         {
             // Lookup is by name, so every object sharing that name in the scene is at risk only
             // for the first match found.
-            GameObject go = GameObject.Find(obj);
+            GameObject go = GameObject.Find(objectName);
             if(go != null)
             {
                 Destroy(go);
@@ -164,11 +164,11 @@ public class SaveSystem : MonoBehaviour
 
         while (!reader.EndOfStream)
         {
-            string currentKey = "";
+            string currentLine = "";
             // Skips blank separator lines until the next _KEY marker.
-            while (currentKey != "_KEY" && !reader.EndOfStream)
+            while (currentLine != "_KEY" && !reader.EndOfStream)
             {
-                currentKey = reader.ReadLine();
+                currentLine = reader.ReadLine();
             }
             if (reader.EndOfStream)
             {
@@ -176,21 +176,21 @@ public class SaveSystem : MonoBehaviour
             }
             string key = reader.ReadLine();
 
-            currentKey = reader.ReadLine();
+            currentLine = reader.ReadLine();
             // Lines up to _VAL are joined back into the key with newlines, matching how multi-line
             // keys were written.
-            while (currentKey != "_VAL")
+            while (currentLine != "_VAL")
             {
-                key = key + "\n" + currentKey;
-                currentKey = reader.ReadLine();
+                key = key + "\n" + currentLine;
+                currentLine = reader.ReadLine();
             }
 
             string val = reader.ReadLine();
-            currentKey = reader.ReadLine();
-            while (currentKey != "_END")
+            currentLine = reader.ReadLine();
+            while (currentLine != "_END")
             {
-                val = val + "\n" + currentKey;
-                currentKey = reader.ReadLine();
+                val = val + "\n" + currentLine;
+                currentLine = reader.ReadLine();
             }
 
             saveData[key] = val;
