@@ -320,7 +320,7 @@ public class PortraitManager : MonoBehaviour
         fullscreenImage.GetComponent<RawImage>().texture = sprite.texture;
     }
 
-    public void PulseAnimation(bool left, float scale, float startTime, float endTime)
+    public void PulseAnimation(bool left, float scale, float pulseTime, float easeTime)
     {
         GameObject focusObj = rightPortraitSprite;
         if (left)
@@ -329,11 +329,11 @@ public class PortraitManager : MonoBehaviour
         }
 
         // Scales the portrait's parent and returns it to the scale read now; the second step waits
-        // startTime before running.
+        // pulseTime before running.
         Vector2 originalScale = focusObj.transform.parent.localScale;
         //scale up
-        ActionList.instance.Add(new ActionList.ScaleAction(focusObj.transform.parent.gameObject, originalScale * scale, startTime, ActionList.EaseIn));
+        ActionList.instance.Add(new ActionList.ScaleAction(focusObj.transform.parent.gameObject, originalScale * scale, pulseTime, ActionList.EaseIn));
         //scale back
-        ActionList.instance.Add(new ActionList.ScaleAction(focusObj.transform.parent.gameObject, originalScale, endTime, ActionList.EaseOut, startTime));
+        ActionList.instance.Add(new ActionList.ScaleAction(focusObj.transform.parent.gameObject, originalScale, easeTime, ActionList.EaseOut, pulseTime));
     }
 }
