@@ -82,8 +82,8 @@ public class DialogueController : MonoBehaviour
         skipIntro = true;
     }
 
-    public void SetSkipButtonVisibility(bool input) {
-        skipButton.SetActive(input);
+    public void SetSkipButtonVisibility(bool visible) {
+        skipButton.SetActive(visible);
     }
 
     /// <summary>
