@@ -43,8 +43,8 @@ namespace TitleScreen
             Vector3 newPosition = new Vector3
                                       {
                                           // ReSharper disable once PossibleLossOfFraction
-                                          x = Mathf.Cos((float)WobbleTime + WobbleRandom * 5) * WobbleScaling / 10f,
-                                          y = Mathf.Sin((float)WobbleTime + WobbleRandom * 2) * WobbleScaling / 10f
+                                          x = Mathf.Cos(WobbleTime + WobbleRandom * 5) * WobbleScaling / 10f,
+                                          y = Mathf.Sin(WobbleTime + WobbleRandom * 2) * WobbleScaling / 10f
                                       };
             // The offset is added to the position captured once at Start, so the drift never
             // accumulates.
