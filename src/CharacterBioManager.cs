@@ -111,12 +111,12 @@ public class CharacterBioManager : BaseMenu
     public void UpdateCharacterBioTrait(string charID, TraitType traitType, int newStatus, bool showNotification)
     {
         // Finds the specific object using the charID
-        foreach (Transform traitInfo in characterContainer.transform)
+        foreach (Transform characterEntry in characterContainer.transform)
         {
-            CharacterBioSelection traitInfoBio = traitInfo.GetComponent<CharacterBioSelection>();
-            if (traitInfoBio.charBio.charID == charID)
+            CharacterBioSelection selection = characterEntry.GetComponent<CharacterBioSelection>();
+            if (selection.charBio.charID == charID)
             {
-                traitInfoBio.charBio.UpdateTraitProgress(traitType, newStatus);   
+                selection.charBio.UpdateTraitProgress(traitType, newStatus);   
                 break;
             }
         }
@@ -130,18 +130,18 @@ public class CharacterBioManager : BaseMenu
     public void UpdateCharacterName(string charID, int newStatus, bool showNotification)
     {
         // Finds the specific object using the charID
-        foreach (Transform traitInfo in characterContainer.transform)
+        foreach (Transform characterEntry in characterContainer.transform)
         {
-            CharacterBioSelection traitInfoBio = traitInfo.GetComponent<CharacterBioSelection>();
-            if (traitInfoBio.charBio.charID == charID)
+            CharacterBioSelection selection = characterEntry.GetComponent<CharacterBioSelection>();
+            if (selection.charBio.charID == charID)
             {
-                traitInfoBio.charBio.UpdateCharNameProgress(newStatus);
+                selection.charBio.UpdateCharNameProgress(newStatus);
                 // Update the character button to reflect the change
                 foreach (Transform parent in characterContainer)
                 {
                     Transform child = parent.GetChild(0);
                     CharacterBioSelection bioSelection;
-                    if (parent.TryGetComponent(out bioSelection) && bioSelection == traitInfoBio)
+                    if (parent.TryGetComponent(out bioSelection) && bioSelection == selection)
                     {
                         child.GetComponent<TMP_Text>().text = bioSelection.GetCharacterName();
                         break;
@@ -159,12 +159,12 @@ public class CharacterBioManager : BaseMenu
     public void UpdateCharacterBioDescription(string charID, int newStatus, bool showNotification)
     {
         // Finds the specific object using the charID
-        foreach (Transform traitInfo in characterContainer.transform)
+        foreach (Transform characterEntry in characterContainer.transform)
         {
-            CharacterBioSelection traitInfoBio = traitInfo.GetComponent<CharacterBioSelection>();
-            if (traitInfoBio.charBio.charID == charID)
+            CharacterBioSelection selection = characterEntry.GetComponent<CharacterBioSelection>();
+            if (selection.charBio.charID == charID)
             {
-                traitInfoBio.charBio.UpdateBioTextProgress(newStatus);
+                selection.charBio.UpdateBioTextProgress(newStatus);
             }
         }
 
