@@ -27,7 +27,7 @@ public class PauseMenuManager : MonoBehaviour
     private bool disableCursorOnExit = false;
     private bool canToggle = true;
 
-    private GameObject prevPanel;
+    private GameObject currentPanel;
 
     private void Awake()
     {
@@ -40,9 +40,9 @@ public class PauseMenuManager : MonoBehaviour
             Destroy(this.gameObject);
         }
 
-        // prevPanel always points at the panel on show; the Return button checks it to choose
+        // currentPanel always points at the panel on show; the Return button checks it to choose
         // going back or closing.
-        prevPanel = mainPanel;
+        currentPanel = mainPanel;
     }
 
     private void Start()
@@ -116,32 +116,32 @@ public class PauseMenuManager : MonoBehaviour
     public void ControlsButtonSelect()
     {
         controlsPanel.SetActive(true);
-        prevPanel.SetActive(false);
+        currentPanel.SetActive(false);
 
-        prevPanel = controlsPanel;
+        currentPanel = controlsPanel;
     }
 
     public void OptionsButtonSelect()
     {
         optionsPanel.SetActive(true);
-        prevPanel.SetActive(false);
+        currentPanel.SetActive(false);
 
-        prevPanel = optionsPanel;
+        currentPanel = optionsPanel;
     }
 
     public void ReturnButtonSelect()
     {
         // Return from the main panel closes the menu; from a sub panel it goes back to main.
-        if(prevPanel == mainPanel)
+        if(currentPanel == mainPanel)
         {
             TogglePauseMenu();
             return;
         }
 
         mainPanel.SetActive(true);
-        prevPanel.SetActive(false);
+        currentPanel.SetActive(false);
 
-        prevPanel = mainPanel;
+        currentPanel = mainPanel;
     }
 
     /// <summary>
@@ -150,7 +150,7 @@ public class PauseMenuManager : MonoBehaviour
     public void QuitButtonSelect()
     {
         titleTextObj.SetActive(false);
-        prevPanel.SetActive(false);
+        currentPanel.SetActive(false);
         storyModePanel.SetActive(false);
         quitButton.SetActive(false);
 
@@ -160,7 +160,7 @@ public class PauseMenuManager : MonoBehaviour
     public void QuitNoSelect()
     {
         titleTextObj.SetActive(true);
-        prevPanel.SetActive(true);
+        currentPanel.SetActive(true);
         storyModePanel.SetActive(true);
         quitButton.SetActive(true);
 
@@ -197,10 +197,10 @@ public class PauseMenuManager : MonoBehaviour
         quitButton.SetActive(true);
         titleTextObj.SetActive(true);
 
-        prevPanel.SetActive(false);
+        currentPanel.SetActive(false);
         mainPanel.SetActive(true);
         storyModePanel.SetActive(true);
-        prevPanel = mainPanel;
+        currentPanel = mainPanel;
     }
 
     private IEnumerator SetTimeScaleDelay(float timer, float value)
