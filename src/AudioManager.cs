@@ -57,14 +57,14 @@ public class AudioManager : MonoBehaviour
     }
 
     /// <summary>
-    /// The transform parameter is a world position; it only matters when spatialBlend is above 0.
+    /// The position parameter is a world position; it only matters when spatialBlend is above 0.
     /// A transitionTime above 0 fades the new source in from silence to its volume.
     /// </summary>
-    public void PlaySound(AudioClip clip, AudioType type = AudioType.SFX, bool looping = false, float volume = 1, float pitch = 1, float spatialBlend = 0, Vector3 transform = new Vector3(), float transitionTime = 0)
+    public void PlaySound(AudioClip clip, AudioType type = AudioType.SFX, bool looping = false, float volume = 1, float pitch = 1, float spatialBlend = 0, Vector3 position = new Vector3(), float transitionTime = 0)
     {
         GameObject audioObj = Instantiate(audioObjPrefab);
         audioObj.name = "Audio: " + clip.name;
-        audioObj.transform.position = transform;
+        audioObj.transform.position = position;
         AudioSource aud = audioObj.GetComponent<AudioSource>();
         switch (type)
         {
@@ -103,11 +103,11 @@ public class AudioManager : MonoBehaviour
         aud.Play();
     }
 
-    public void PlaySound(string clipPath, AudioType type=AudioType.SFX, float _volume = 1, float _pitch = 1, bool isLooping = false, float spatialBlend = 0, Vector3 transform = new Vector3())
+    public void PlaySound(string clipPath, AudioType type=AudioType.SFX, float _volume = 1, float _pitch = 1, bool isLooping = false, float spatialBlend = 0, Vector3 position = new Vector3())
     {
         // Resources.Load returns null for a wrong path, and PlaySound then throws on clip.name.
         AudioClip clip = (AudioClip)Resources.Load(clipPath);
-        PlaySound(clip, type, isLooping, _volume, _pitch, spatialBlend, transform);
+        PlaySound(clip, type, isLooping, _volume, _pitch, spatialBlend, position);
     }
 
     public void StopAllSound()
