@@ -187,18 +187,18 @@ public class BubblesAttack : ThemedAttackBase
             // projectile would not move.
             Vector2 aimDir = toPlayer.normalized;
 
-            GameObject sh = null;
+            GameObject shadow = null;
 
             if (shadowPrefab != null)
             {
-                sh = Instantiate(shadowPrefab, spawnPos, Quaternion.identity);
+                shadow = Instantiate(shadowPrefab, spawnPos, Quaternion.identity);
 
                 // The windup sound only plays when a shadow prefab exists.
                 AudioManager.instance.PlaySound(windupSound, AudioType.SFX, false, windupVolume, 1f, 1f, spawnPos);
 
                 if (rotateShadowToFacePlayer)
                 {
-                    sh.transform.rotation = Quaternion.Euler(0f, 0f, AngleFrom(aimDir));
+                    shadow.transform.rotation = Quaternion.Euler(0f, 0f, AngleFrom(aimDir));
                 }
             }
 
@@ -206,7 +206,7 @@ public class BubblesAttack : ThemedAttackBase
             // delay.
             telegraphs.Add(new Telegraph
             {
-                shadow = sh,
+                shadow = shadow,
                 position = spawnPos,
                 aimDir = aimDir,
                 timer = initialSpawnTimer

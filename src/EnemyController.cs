@@ -135,10 +135,10 @@ public class EnemyController : MonoBehaviour
     /// the second reaches -1.5, so it is picked. Zero-weight entries can still be picked on an
     /// exact boundary.
     /// </summary>
-    public ScriptableObject GetWeightedListRandom(List<WeightedAttack> wal)
+    public ScriptableObject GetWeightedListRandom(List<WeightedAttack> weightedAttacks)
     {
-        float sumWeight = CalculateWeightSum(wal);
-        if (wal.Count <= 0)
+        float sumWeight = CalculateWeightSum(weightedAttacks);
+        if (weightedAttacks.Count <= 0)
         {
             Debug.Log($"No attacks in attack pool for {gameObject.name}");
             return null;
@@ -151,7 +151,7 @@ public class EnemyController : MonoBehaviour
 
         float value = Random.Range(0, sumWeight);
 
-        foreach (WeightedAttack a in wal)
+        foreach (WeightedAttack a in weightedAttacks)
         {
             value -= a.weight;
             if (value <= 0)
@@ -208,12 +208,12 @@ public class EnemyController : MonoBehaviour
         }
     }
 
-    float CalculateWeightSum(List<WeightedAttack> wal)
+    float CalculateWeightSum(List<WeightedAttack> weightedAttacks)
     {
         float sumWeight = 0;
-        foreach (WeightedAttack wa in wal)
+        foreach (WeightedAttack weightedAttack in weightedAttacks)
         {
-            sumWeight += wa.weight;
+            sumWeight += weightedAttack.weight;
         }
         return sumWeight;
     }

@@ -13,7 +13,7 @@ public class FangCharge : ThemedAttackBase
     [SerializeField] private float windupVolume = 1.0f;
     [SerializeField] private float attackVolume = 1.0f;
 
-    GameObject cs;
+    GameObject chargeSignifierInstance;
     GameObject fangs;
     ActionList.MoveAction charge;
     GameObject enemy;
@@ -51,12 +51,12 @@ public class FangCharge : ThemedAttackBase
         }
 
         //instantiate indicator
-        cs = Instantiate(chargeSignifier, center, chargeRotation);
+        chargeSignifierInstance = Instantiate(chargeSignifier, center, chargeRotation);
 
         //adjust indicator's size based on the charge distance
-        cs.transform.localScale = new Vector3(
-                                cs.transform.localScale.x,
-                                cs.transform.localScale.y * (chargeTarget - (Vector2)enemy.transform.position).magnitude,
+        chargeSignifierInstance.transform.localScale = new Vector3(
+                                chargeSignifierInstance.transform.localScale.x,
+                                chargeSignifierInstance.transform.localScale.y * (chargeTarget - (Vector2)enemy.transform.position).magnitude,
                                 1f
         );
 
@@ -68,7 +68,7 @@ public class FangCharge : ThemedAttackBase
     protected override void StartAttack()
     {
         //destroy the indicator
-        Destroy(cs);
+        Destroy(chargeSignifierInstance);
 
         //instantiate fangs and adjust position/direction
         fangs = Instantiate(fangsPrefab, enemy.transform);
@@ -103,7 +103,7 @@ public class FangCharge : ThemedAttackBase
 
     public override void Interrupt()
     {
-        Destroy(cs);
+        Destroy(chargeSignifierInstance);
         Destroy(fangs);
         movementOverride = false;
         // Interrupt does not re-enable EnemyMovement; only StartRecovery does.

@@ -126,26 +126,26 @@ public class NotesSpiral : ThemedAttackBase
         {
             for (int j = 0; j < numNotes; j++)
             {
-                var c = Instantiate(notePrefab);
-                c.transform.position = notes[j].transform.position;
+                var afterImage = Instantiate(notePrefab);
+                afterImage.transform.position = notes[j].transform.position;
 
-                SpriteRenderer sr = c.GetComponent<SpriteRenderer>();
+                SpriteRenderer sr = afterImage.GetComponent<SpriteRenderer>();
                 if (sr != null)
                 {
-                    Color c2 = sr.color;
+                    Color color = sr.color;
                     // Each deeper layer is more transparent. With a step of 0.2, the layers get
                     // alpha 0.8, 0.6 and 0.4.
-                    c2.a = 1.0f - (afterImageDeltaAlpha * (i + 1));
-                    sr.color = c2;
+                    color.a = 1.0f - (afterImageDeltaAlpha * (i + 1));
+                    sr.color = color;
                     sr.sprite = notes[j].GetComponent<SpriteRenderer>().sprite;
                 }
                 
                 // Disable the damage collider for all but the first afterimage layer
-                DamageCollider dc = c.GetComponent<DamageCollider>();
+                DamageCollider dc = afterImage.GetComponent<DamageCollider>();
                 // Only the first afterimage layer keeps its damage collider.
                 if (dc != null && i > 0) dc.enabled = false;
                 
-                afterImages[i].Add(c);
+                afterImages[i].Add(afterImage);
             }
         }
     }

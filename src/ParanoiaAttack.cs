@@ -180,8 +180,8 @@ public class ParanoiaAttack : ThemedAttackBase
             if (warningSignifierSpawnIndex < attackLocations.Count)
             {
                 Vector2 spawnPos = attackLocations[warningSignifierSpawnIndex];
-                GameObject ws = Instantiate(warningSignifier, spawnPos, Quaternion.identity);
-                warningSignifiers.Add(ws);
+                GameObject signifier = Instantiate(warningSignifier, spawnPos, Quaternion.identity);
+                warningSignifiers.Add(signifier);
                 warningSignifierSpawnIndex++;
                 // play windup sound
                 AudioManager.instance.PlaySound(windupSound, AudioType.SFX, false, windupVolume,

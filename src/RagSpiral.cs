@@ -47,8 +47,8 @@ public class RagSpiral : ThemedAttackBase
             if (warningSignifiers.Count < attackLocations.Count)
             {
                 Vector2 spawnPos = attackLocations[warningSignifiers.Count];
-                GameObject ws = Instantiate(warningSignifier, spawnPos, Quaternion.identity);
-                warningSignifiers.Add(ws);
+                GameObject signifier = Instantiate(warningSignifier, spawnPos, Quaternion.identity);
+                warningSignifiers.Add(signifier);
             }
         }
     }

@@ -134,9 +134,9 @@ namespace ClueSelection.Tools
 					Vector3 pos = reflectionPoints[i];
 					// Points are numbered in travel order, with ReflectionPoint0 being the start
 					// point.
-					GameObject apt = new GameObject($"ReflectionPoint{i}");
-					apt.transform.position = pos;
-					apt.transform.SetParent(clueBulletPath.transform);
+					GameObject reflectionPoint = new GameObject($"ReflectionPoint{i}");
+					reflectionPoint.transform.position = pos;
+					reflectionPoint.transform.SetParent(clueBulletPath.transform);
 				}
 
 				bakePath = false;
