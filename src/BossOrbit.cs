@@ -67,10 +67,10 @@ public class BossOrbit : ThemedAttackBase
         //begin orbiting at the tangent point
         angle = Mathf.Atan2(tangentPoint.y, tangentPoint.x);
         float circumference = 2 * Mathf.PI * orbitRadius;
-        float velocity = maxSpeed / circumference;
+        float lapsPerSecond = maxSpeed / circumference;
         // Linear speed over radius: maxSpeed 3 and radius 5 give 0.6 rad/s, one lap in about 10.5
         // s.
-        angularSpeed = velocity * 2 * Mathf.PI;
+        angularSpeed = lapsPerSecond * 2 * Mathf.PI;
     }
 
     protected override void UpdateAttack()

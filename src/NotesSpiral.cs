@@ -199,7 +199,7 @@ public class NotesSpiral : ThemedAttackBase
         {
             // Deeper layers orbit slightly slower, so they trail behind the notes. With a step of
             // 2, layer 1 turns 2 degrees per second slower.
-            float t = currentRotationalSpeed - (i * afterImageDeltaSpeed);
+            float layerRotationalSpeed = currentRotationalSpeed - (i * afterImageDeltaSpeed);
             foreach (GameObject note in imageList)
             {
                 if (note == null) continue;
@@ -207,7 +207,7 @@ public class NotesSpiral : ThemedAttackBase
                 // Rotate notes around enemy (angle + distance 0)
                 note.transform.RotateAround(
                     enemy.transform.position, Vector3.forward,
-                    t * CombatManager.instance.GetCombatDt()
+                    layerRotationalSpeed * CombatManager.instance.GetCombatDt()
                 );
                 note.transform.rotation = Quaternion.Euler(0, 0, 0);
             

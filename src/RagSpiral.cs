@@ -72,8 +72,8 @@ public class RagSpiral : ThemedAttackBase
             if (warningSignifiers.Count > 0)
             {
                 Vector2 spawnPos = warningSignifiers[0].transform.position;
-                GameObject eye = Instantiate(ragPrefab, spawnPos, Quaternion.identity);
-                activeRags.Add(eye);
+                GameObject rag = Instantiate(ragPrefab, spawnPos, Quaternion.identity);
+                activeRags.Add(rag);
                 Destroy(warningSignifiers[0]);
                 warningSignifiers.RemoveAt(0);
             }

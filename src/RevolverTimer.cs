@@ -144,7 +144,7 @@ public class RevolverTimer : MonoBehaviour
             ActionList.AddAction(new AnchorRotationAction()
             {
                 rectTransform = BulletAnchors[i],
-                angelStart = GetCylinderAngle(i + WrapIndex(CylinderCount - ItemIndex, CylinderCount)),
+                angleStart = GetCylinderAngle(i + WrapIndex(CylinderCount - ItemIndex, CylinderCount)),
                 angleEnd = GetCylinderAngle(i + WrapIndex(CylinderCount - ItemIndex - 1, CylinderCount)),
                 Duration = 0.5f,
                 cylinderScew = CylinderScew,
@@ -500,14 +500,14 @@ public class RevolverTimer : MonoBehaviour
     public class AnchorRotationAction : Action
     {
         public RectTransform rectTransform;
-        public float angelStart;
+        public float angleStart;
         public float angleEnd;
         public float cylinderScew;
         public float cylinderRadius;
 
         public override bool OnUpdate(float dt)
         {
-            float angle = LerpAngle(angelStart, angleEnd, AnimationPercent);
+            float angle = LerpAngle(angleStart, angleEnd, AnimationPercent);
             Vector3 offset = GetOffset(angle) * cylinderRadius;
 
             rectTransform.localPosition = offset;

@@ -185,7 +185,7 @@ namespace ClueSelection
 
                 // Progress along the whole path in the range 0 to 1, used both as the easing input
                 // and as the finish test.
-                var videoTime = CurrentDistance / TotalDistance;
+                var progress = CurrentDistance / TotalDistance;
                 int lineIndex = GetLineIndex(CurrentDistance, out float startLineDistance, out float endLineDistance);
 
                 // A fast frame can cross several corners at once; every skipped corner still gets
@@ -201,7 +201,7 @@ namespace ClueSelection
 
                 // Finishes at 0.99 rather than 1 so the eased speed does not have to crawl the
                 // last fraction. It snaps to the end point and reports the last-line hit.
-                if (videoTime >= 0.99f)
+                if (progress >= 0.99f)
                 {
                     ActionObject.transform.position = Path[^1].End;
                     OnHitPoint?.Invoke(Path.Count - 1, Path[^1].End, true);
@@ -216,10 +216,10 @@ namespace ClueSelection
 
                 // Speed ramps from StartSpeed to EndSpeed by the eased progress, so the bullet
                 // accelerates along the path.
-                CurrentDistance += math.lerp(StartSpeed, EndSpeed, Easing.Ease(videoTime)) * Time.deltaTime;
+                CurrentDistance += math.lerp(StartSpeed, EndSpeed, Easing.Ease(progress)) * Time.deltaTime;
                 // The action ends on the frame it snaps to the end, so the last-line hit is reported
                 // once.
-                return videoTime < 0.99f;
+                return progress < 0.99f;
             }
         }
 

@@ -101,10 +101,10 @@ namespace ClueSelection
             // above the revolver's position converted to world space. Z is flattened to 0.
             ActionList.AddAction(new EventAction(new System.Action(() =>
             {
-                Vector3 screenPosition = Camera.main.ScreenToWorldPoint(transform.position + new Vector3(0, 100, 0));
-                screenPosition.z = 0;
+                Vector3 worldPosition = Camera.main.ScreenToWorldPoint(transform.position + new Vector3(0, 100, 0));
+                worldPosition.z = 0;
                 Instantiate(RevolverClickPrefab,
-                    screenPosition,
+                    worldPosition,
                     quaternion.identity);
 
             }), ClickBackEffectDelay));
