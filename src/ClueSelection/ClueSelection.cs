@@ -193,8 +193,8 @@ namespace ClueSelection
             // to selected, the current one shrinks, and the next one fades out.
             TransitionIn(GetClueBullet(ItemIndex - 2), 0.75f);
 
-            Transition1(GetClueBullet(ItemIndex - 1));
-            Transition2(GetClueBullet(ItemIndex));
+            TransitionToSelected(GetClueBullet(ItemIndex - 1));
+            TransitionToUnselected(GetClueBullet(ItemIndex));
             TransitionOut(GetClueBullet(ItemIndex + 1));
 
             // ItemIndex is never wrapped and can go negative or beyond the count. Every lookup
@@ -238,8 +238,8 @@ namespace ClueSelection
             GetClueBullet(ItemIndex + 2).ClueText.text = GetOption(ItemIndex + 2).ClueName;
 
             TransitionOut(GetClueBullet(ItemIndex - 1));
-            Transition2(GetClueBullet(ItemIndex));
-            Transition1(GetClueBullet(ItemIndex + 1));
+            TransitionToUnselected(GetClueBullet(ItemIndex));
+            TransitionToSelected(GetClueBullet(ItemIndex + 1));
             TransitionIn(GetClueBullet(ItemIndex + 2), 0.75f);
 
             ItemIndex++;
@@ -315,13 +315,13 @@ namespace ClueSelection
             UpdateFadeAction(clueBullet, new UIFadeAction(clueBullet.CanvasGroup, fade, ClueBulletTransitionFadeDuration, 0, new EasingInOutQuart()));
         }
 
-        private void Transition1(ClueBullet clueBullet)
+        private void TransitionToSelected(ClueBullet clueBullet)
         {
             UpdateFadeAction(clueBullet, new UIFadeAction(clueBullet.CanvasGroup, 1, CylinderRotationDuration, 0, new EasingOutBack()));
             ActionList.AddAction(new ScaleAction(clueBullet.gameObject, ClueBulletSelectionScale, CylinderRotationDuration, 0, new EasingOutBack()));
         }
 
-        private void Transition2(ClueBullet clueBullet)
+        private void TransitionToUnselected(ClueBullet clueBullet)
         {
             UpdateFadeAction(clueBullet, new UIFadeAction(clueBullet.CanvasGroup, 0.75f, CylinderRotationDuration, 0, new EasingInOutQuart()));
             ActionList.AddAction(new ScaleAction(clueBullet.gameObject, ClueBulletDefaultScale, CylinderRotationDuration, 0, new EasingInOutQuart()));
