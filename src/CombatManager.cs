@@ -173,13 +173,9 @@ public class CombatManager : MonoBehaviour
         }, timeLeft / 2f));
 
 
-        var bcorEasingIn = 0.8f;
-        var bcorEasingOut = 0.1f;
         // At the halfway point the camera zooms out by 1 unit over 0.8s, holds 0.1s, then returns
         // over 1.5s.
-        ZoomCamera(bcorEasingIn, 1.5f, bcorEasingOut, timeLeft / 2f, 1);
-
-        float ttd = timeLeft / 2f;
+        ZoomCamera(0.8f, 1.5f, 0.1f, timeLeft / 2f, 1);
 
         // When the timer runs out the border effect ramps to full strength to lead into the
         // standoff.

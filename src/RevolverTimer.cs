@@ -170,7 +170,6 @@ public class RevolverTimer : MonoBehaviour
 
         for (int index = 0; index < ItemIndex; index++)
         {
-            BulletTimer bulletTimer = BulletTimers[index];
             float lerp = 0;
             float BulletScale = BulletFrontScale;
             float BulletAlpha = BulletFrontAlpha;
