@@ -286,7 +286,7 @@ public class BubblesAttack : ThemedAttackBase
             if (backing.bubbleTimer <= 0.0f)
             {
                 backing.bubbleTimer = bubbleSpawnCooldown;
-                SpawnBubblePair((Vector2)backing.go.transform.position, backing.vel.normalized);
+                SpawnBubblePair(backing.go.transform.position, backing.vel.normalized);
             }
 
             mains[i] = backing;
@@ -309,7 +309,7 @@ public class BubblesAttack : ThemedAttackBase
                 backing.go.transform.position += (Vector3)(backing.dir * backing.speed * dt);
                 backing.speed = Mathf.Max(0.0f, backing.speed - bubbleSlowdownRate * dt);
 
-                float dist = Vector2.Distance(backing.startPos, (Vector2)backing.go.transform.position);
+                float dist = Vector2.Distance(backing.startPos, backing.go.transform.position);
                 // A bubble stops at its rolled distance or once it has nearly stalled. With 7.5
                 // starting speed and 18 slowdown, it stalls after about 0.42 s and about 1.56
                 // units, which is short of the 2.75 maximum.

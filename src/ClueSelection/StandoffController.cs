@@ -65,7 +65,7 @@ namespace ClueSelection
             Actionlist.AddAction(
                 new Lerp3Action()
                 {
-                    Set = x => {EnemyController.Instance.transform.position = (Vector3)x;},
+                    Set = x => {EnemyController.Instance.transform.position = x;},
                     Get = () => {return EnemyController.Instance.transform.position;},
                     End = EnemyPosition.transform.position,
 
