@@ -35,7 +35,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,bool>(null);
             // This call references the Invoke form that takes a target and one typed argument for
             // this closed type. For the null default, Unity's conversion itself yields false.
-            method.Invoke(null, (global::UnityEngine.Object)typedObject);
+            method.Invoke(null, typedObject);
 
             // The target-only form is referenced as well. Dropping either call could leave the AOT
             // build without the code that form needs.
@@ -62,9 +62,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // op_Equality. This is a different closed type from the one-parameter invoker in the
             // conversion stub, so it needs its own reference.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            // This references the typed two-operand Invoke form. The casts keep each argument's
-            // static type equal to the invoker's parameter type.
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            // This references the typed two-operand Invoke form.
+            method.Invoke(null, typedObject, typedObject2);
 
             // The target-only form is referenced here too, so both Invoke shapes are compiled for
             // the two-parameter type.
@@ -89,7 +88,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This closed type is identical to the one in the equality stub, so the part that
             // differs in this method is the reference to the != operator above.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             // The target-only form keeps the same pair of Invoke calls as the other stubs, so each
             // method stays self-contained if another one is removed.
@@ -114,7 +113,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The type is closed over one Object parameter and a bool result, in the same order as
             // the conversion's signature.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject);
+            method.Invoke(null, typedObject);
 
             method.Invoke(null);
         }
@@ -137,7 +136,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The arguments are two Object parameters and then bool. If this order is swapped, a
             // closed type that nothing uses would be instantiated instead.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -159,7 +158,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This reuses the two-parameter closed type from the equality stub. The reference is
             // repeated so that this method does not depend on the other one.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -181,7 +180,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The conversion's parameter comes first and the bool result last in the generic
             // arguments.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject);
+            method.Invoke(null, typedObject);
 
             // Keep the target-only call next to the typed one; each references a different Invoke
             // shape.
@@ -205,7 +204,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The type is closed over the operator's two Object parameters and its bool result.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -226,7 +225,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject != typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -249,7 +248,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The value-type result is why this closed type needs to be referenced explicitly for
             // the AOT build.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject);
+            method.Invoke(null, typedObject);
 
             method.Invoke(null);
         }
@@ -271,7 +270,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The closed type matches op_Equality: Object, Object, then bool.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -292,7 +291,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject != typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -313,7 +312,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The generic arguments mirror the conversion: one Object in, one bool out.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject);
+            method.Invoke(null, typedObject);
 
             // The target-only Invoke form is referenced as well as the typed one.
             method.Invoke(null);
@@ -337,7 +336,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is the same two-parameter closed type that every equality and inequality stub
             // uses.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -358,7 +357,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject != typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -381,7 +380,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The Object parameter comes before the bool result, matching the conversion's
             // signature.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject);
+            method.Invoke(null, typedObject);
 
             method.Invoke(null);
         }
@@ -403,7 +402,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The generic arguments are Object, Object, then bool, in the operator's own order.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -423,7 +422,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject != typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -445,7 +444,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The conversion is referenced through a closed invoker type with one Object parameter
             // and a bool result.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject);
+            method.Invoke(null, typedObject);
 
             method.Invoke(null);
         }
@@ -466,7 +465,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject == typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -486,7 +485,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject != typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -508,7 +507,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The bool result is a value type, so this closed type is referenced explicitly rather
             // than left to shared code.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject);
+            method.Invoke(null, typedObject);
 
             method.Invoke(null);
         }
@@ -528,7 +527,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject == typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -548,7 +547,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject != typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -569,7 +568,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The argument order is the conversion's parameter, then the bool result.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject);
+            method.Invoke(null, typedObject);
 
             method.Invoke(null);
         }
@@ -589,7 +588,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject == typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -609,7 +608,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject != typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -630,7 +629,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The type is closed over one Object and bool, the conversion's parameter and result.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject);
+            method.Invoke(null, typedObject);
 
             method.Invoke(null);
         }
@@ -651,7 +650,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject == typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -671,7 +670,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject != typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -692,7 +691,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // This instantiates the one-parameter closed type that the conversion maps to.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject);
+            method.Invoke(null, typedObject);
 
             method.Invoke(null);
         }
@@ -712,7 +711,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject == typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -733,7 +732,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject != typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -754,7 +753,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The generic arguments are one Object parameter followed by the bool result.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject);
+            method.Invoke(null, typedObject);
 
             method.Invoke(null);
         }
@@ -775,7 +774,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject == typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -796,7 +795,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject != typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -818,7 +817,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is the same closed type as in every conversion stub: one Object parameter and a
             // bool result.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject);
+            method.Invoke(null, typedObject);
 
             method.Invoke(null);
         }
@@ -838,7 +837,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject == typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -858,7 +857,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject != typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -879,7 +878,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The generic arguments are in the conversion's order: parameter, then result.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject);
+            method.Invoke(null, typedObject);
 
             method.Invoke(null);
         }
@@ -900,7 +899,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject == typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -921,7 +920,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject != typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -942,7 +941,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The type is closed over one Object and bool for the conversion.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject);
+            method.Invoke(null, typedObject);
 
             method.Invoke(null);
         }
@@ -962,7 +961,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject == typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -982,7 +981,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject != typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -1004,7 +1003,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The bool result being a value type is what makes this explicit instantiation matter
             // for the AOT build.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject);
+            method.Invoke(null, typedObject);
 
             method.Invoke(null);
         }
@@ -1024,7 +1023,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject == typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -1045,7 +1044,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject != typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -1066,7 +1065,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The generic arguments are one Object parameter, then the bool result.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject);
+            method.Invoke(null, typedObject);
 
             method.Invoke(null);
         }
@@ -1087,7 +1086,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject == typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -1108,7 +1107,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject != typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -1129,7 +1128,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The type is closed over the conversion's signature: Object in, bool out.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject);
+            method.Invoke(null, typedObject);
 
             method.Invoke(null);
         }
@@ -1150,7 +1149,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject == typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -1171,7 +1170,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = typedObject != typedObject2;
 
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -1193,7 +1192,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The generic arguments keep the conversion's order: parameter first, bool result
             // last.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject);
+            method.Invoke(null, typedObject);
 
             // The target-only form is referenced here, as in every stub, so both Invoke shapes
             // exist for this closed type.
@@ -1216,7 +1215,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The type is closed over two Object parameters and bool, matching op_Equality.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }
@@ -1238,7 +1237,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This uses the same closed type as the equality stub above; what is distinct in this
             // method is the != reference.
             var method = new StaticFunctionInvoker<global::UnityEngine.Object,global::UnityEngine.Object,bool>(null);
-            method.Invoke(null, (global::UnityEngine.Object)typedObject, (global::UnityEngine.Object)typedObject2);
+            method.Invoke(null, typedObject, typedObject2);
 
             method.Invoke(null);
         }

@@ -33,7 +33,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			StaticFunctionInvoker<UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			// The target is null because the operator is static. This call references the form
 			// that takes the operand.
-			sfi0.Invoke(null, (UnityEngine.Object)a0);
+			sfi0.Invoke(null, a0);
 			// This references the target-only call form, so its code is generated as well.
 			sfi0.Invoke(null);
 		}
@@ -55,9 +55,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The three type arguments follow the operator's shape: two UnityEngine.Object
 			// operands and a bool result.
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			// The null target and the two cast operands line up with the generic parameters in
+			// The null target and the two operands line up with the generic parameters in
 			// declaration order.
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -74,7 +74,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// With both operands null, a0 != uo1 is false, the inverse of the equality case.
 			b0 = (a0 != uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -90,7 +90,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (bool)a0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0);
+			sfi0.Invoke(null, a0);
 			sfi0.Invoke(null);
 		}
 
@@ -102,7 +102,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 == uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -114,7 +114,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 != uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -129,7 +129,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (bool)a0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0);
+			sfi0.Invoke(null, a0);
 			sfi0.Invoke(null);
 		}
 
@@ -141,7 +141,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 == uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -153,7 +153,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 != uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -168,7 +168,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (bool)a0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0);
+			sfi0.Invoke(null, a0);
 			sfi0.Invoke(null);
 		}
 
@@ -180,7 +180,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 == uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -192,7 +192,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 != uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -207,7 +207,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (bool)a0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0);
+			sfi0.Invoke(null, a0);
 			sfi0.Invoke(null);
 		}
 
@@ -219,7 +219,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 == uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -231,7 +231,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 != uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -245,7 +245,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (bool)a0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0);
+			sfi0.Invoke(null, a0);
 			sfi0.Invoke(null);
 		}
 
@@ -257,7 +257,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 == uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -269,7 +269,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 != uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -283,7 +283,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (bool)a0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0);
+			sfi0.Invoke(null, a0);
 			sfi0.Invoke(null);
 		}
 
@@ -295,7 +295,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 == uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -307,7 +307,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 != uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -322,7 +322,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (bool)a0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0);
+			sfi0.Invoke(null, a0);
 			sfi0.Invoke(null);
 		}
 
@@ -334,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 == uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -346,7 +346,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 != uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -361,7 +361,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (bool)a0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0);
+			sfi0.Invoke(null, a0);
 			sfi0.Invoke(null);
 		}
 
@@ -373,7 +373,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 == uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -385,7 +385,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 != uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -400,7 +400,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (bool)a0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0);
+			sfi0.Invoke(null, a0);
 			sfi0.Invoke(null);
 		}
 
@@ -412,7 +412,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 == uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -424,7 +424,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 != uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -439,7 +439,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (bool)a0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0);
+			sfi0.Invoke(null, a0);
 			sfi0.Invoke(null);
 		}
 
@@ -451,7 +451,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 == uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -463,7 +463,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 != uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -478,7 +478,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (bool)a0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0);
+			sfi0.Invoke(null, a0);
 			sfi0.Invoke(null);
 		}
 
@@ -490,7 +490,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 == uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -502,7 +502,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 != uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -517,7 +517,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (bool)a0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0);
+			sfi0.Invoke(null, a0);
 			sfi0.Invoke(null);
 		}
 
@@ -529,7 +529,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 == uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -541,7 +541,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 != uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -555,7 +555,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (bool)a0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0);
+			sfi0.Invoke(null, a0);
 			sfi0.Invoke(null);
 		}
 
@@ -567,7 +567,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 == uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -579,7 +579,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 != uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -594,7 +594,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (bool)a0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0);
+			sfi0.Invoke(null, a0);
 			sfi0.Invoke(null);
 		}
 
@@ -606,7 +606,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 == uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -618,7 +618,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 != uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -632,7 +632,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (bool)a0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0);
+			sfi0.Invoke(null, a0);
 			sfi0.Invoke(null);
 		}
 
@@ -644,7 +644,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 == uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -656,7 +656,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 != uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -670,7 +670,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (bool)a0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0);
+			sfi0.Invoke(null, a0);
 			sfi0.Invoke(null);
 		}
 
@@ -682,7 +682,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 == uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -694,7 +694,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 != uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -708,7 +708,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (bool)a0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0);
+			sfi0.Invoke(null, a0);
 			sfi0.Invoke(null);
 		}
 
@@ -720,7 +720,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 == uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -732,7 +732,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 != uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -746,7 +746,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (bool)a0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0);
+			sfi0.Invoke(null, a0);
 			sfi0.Invoke(null);
 		}
 
@@ -758,7 +758,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 == uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -770,7 +770,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 != uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 
@@ -785,7 +785,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (bool)a0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0);
+			sfi0.Invoke(null, a0);
 			sfi0.Invoke(null);
 		}
 
@@ -801,7 +801,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool b0;
 			b0 = (a0 == uo1);
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> sfi0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			sfi0.Invoke(null, (UnityEngine.Object)a0, (UnityEngine.Object)uo1);
+			sfi0.Invoke(null, a0, uo1);
 			sfi0.Invoke(null);
 		}
 		
