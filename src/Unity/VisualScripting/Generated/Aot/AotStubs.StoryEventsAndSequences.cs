@@ -1,4 +1,3 @@
-using System.Reflection;
 using UnityEngine.Scripting;
 using Object = UnityEngine.Object;
 namespace Unity.VisualScripting
@@ -34,7 +33,7 @@ namespace Unity.VisualScripting
                     // needs that instantiation to call a two-operand operator that returns bool,
                     // and without compiled code for it that call has nothing to run on an AOT
                     // platform.
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     // This call names the Invoke form that takes a target and two operands, so
                     // that method body is compiled for this instantiation. Referencing the type
                     // alone would not make its generic methods' code exist ahead of time.
@@ -57,7 +56,7 @@ namespace Unity.VisualScripting
                     // op_Inequality is a separate method from op_Equality, so it needs its own
                     // reference to be kept. Two null operands give false here.
                     _ = left != right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     // The invoker instantiation is the same as in the equality stub, but repeating
                     // it keeps each stub self-contained. Removing one stub then does not remove
                     // the instantiation another operator relies on.
@@ -85,7 +84,7 @@ namespace Unity.VisualScripting
                     // from the two-operand one in the equality stubs, so it must be constructed on
                     // its own. A truth test taking one operand would otherwise lack compiled code
                     // even though the equality invokers exist.
-                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
                     // This is the target-plus-one-operand form of Invoke for the one-operand
                     // instantiation, referenced so its body is compiled ahead of time.
                     invoker.Invoke(null, operand);
@@ -104,7 +103,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left == right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -115,7 +114,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left != right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -125,7 +124,7 @@ namespace Unity.VisualScripting
                 {
                     Object operand = null;
                     _ = (bool)operand;
-                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
                     invoker.Invoke(null, operand);
                     invoker.Invoke(null);
                 }
@@ -136,7 +135,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left == right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -147,7 +146,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left != right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -157,7 +156,7 @@ namespace Unity.VisualScripting
                 {
                     Object operand = null;
                     _ = (bool)operand;
-                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
                     invoker.Invoke(null, operand);
                     invoker.Invoke(null);
                 }
@@ -168,7 +167,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left == right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -179,7 +178,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left != right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -189,7 +188,7 @@ namespace Unity.VisualScripting
                 {
                     Object operand = null;
                     _ = (bool)operand;
-                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
                     invoker.Invoke(null, operand);
                     invoker.Invoke(null);
                 }
@@ -200,7 +199,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left == right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -211,7 +210,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left != right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -221,7 +220,7 @@ namespace Unity.VisualScripting
                 {
                     Object operand = null;
                     _ = (bool)operand;
-                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
                     invoker.Invoke(null, operand);
                     invoker.Invoke(null);
                 }
@@ -232,7 +231,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left == right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -243,7 +242,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left != right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -253,7 +252,7 @@ namespace Unity.VisualScripting
                 {
                     Object operand = null;
                     _ = (bool)operand;
-                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
                     invoker.Invoke(null, operand);
                     invoker.Invoke(null);
                 }
@@ -264,7 +263,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left == right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -275,7 +274,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left != right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -285,7 +284,7 @@ namespace Unity.VisualScripting
                 {
                     Object operand = null;
                     _ = (bool)operand;
-                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
                     invoker.Invoke(null, operand);
                     invoker.Invoke(null);
                 }
@@ -296,7 +295,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left == right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -307,7 +306,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left != right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -317,7 +316,7 @@ namespace Unity.VisualScripting
                 {
                     Object operand = null;
                     _ = (bool)operand;
-                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
                     invoker.Invoke(null, operand);
                     invoker.Invoke(null);
                 }
@@ -328,7 +327,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left == right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -339,7 +338,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left != right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -349,7 +348,7 @@ namespace Unity.VisualScripting
                 {
                     Object operand = null;
                     _ = (bool)operand;
-                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
                     invoker.Invoke(null, operand);
                     invoker.Invoke(null);
                 }
@@ -360,7 +359,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left == right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -371,7 +370,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left != right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -385,7 +384,7 @@ namespace Unity.VisualScripting
                 {
                     Object operand = null;
                     _ = (bool)operand;
-                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
                     invoker.Invoke(null, operand);
                     invoker.Invoke(null);
                 }
@@ -396,7 +395,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left == right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -407,7 +406,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left != right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -422,7 +421,7 @@ namespace Unity.VisualScripting
                 {
                     Object operand = null;
                     _ = (bool)operand;
-                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
                     invoker.Invoke(null, operand);
                     invoker.Invoke(null);
                 }
@@ -433,7 +432,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left == right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -444,7 +443,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left != right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -454,7 +453,7 @@ namespace Unity.VisualScripting
                 {
                     Object operand = null;
                     _ = (bool)operand;
-                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
                     invoker.Invoke(null, operand);
                     invoker.Invoke(null);
                 }
@@ -465,7 +464,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left == right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -476,7 +475,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left != right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -486,7 +485,7 @@ namespace Unity.VisualScripting
                 {
                     Object operand = null;
                     _ = (bool)operand;
-                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
                     invoker.Invoke(null, operand);
                     invoker.Invoke(null);
                 }
@@ -497,7 +496,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left == right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -508,7 +507,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left != right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -518,7 +517,7 @@ namespace Unity.VisualScripting
                 {
                     Object operand = null;
                     _ = (bool)operand;
-                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
                     invoker.Invoke(null, operand);
                     invoker.Invoke(null);
                 }
@@ -529,7 +528,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left == right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -540,7 +539,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left != right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -550,7 +549,7 @@ namespace Unity.VisualScripting
                 {
                     Object operand = null;
                     _ = (bool)operand;
-                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
                     invoker.Invoke(null, operand);
                     invoker.Invoke(null);
                 }
@@ -561,7 +560,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left == right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -572,7 +571,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left != right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -582,7 +581,7 @@ namespace Unity.VisualScripting
                 {
                     Object operand = null;
                     _ = (bool)operand;
-                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
                     invoker.Invoke(null, operand);
                     invoker.Invoke(null);
                 }
@@ -593,7 +592,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left == right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -604,7 +603,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left != right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -614,7 +613,7 @@ namespace Unity.VisualScripting
                 {
                     Object operand = null;
                     _ = (bool)operand;
-                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
                     invoker.Invoke(null, operand);
                     invoker.Invoke(null);
                 }
@@ -625,7 +624,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left == right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -636,7 +635,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left != right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -646,7 +645,7 @@ namespace Unity.VisualScripting
                 {
                     Object operand = null;
                     _ = (bool)operand;
-                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
                     invoker.Invoke(null, operand);
                     invoker.Invoke(null);
                 }
@@ -657,7 +656,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left == right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -668,7 +667,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left != right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -678,7 +677,7 @@ namespace Unity.VisualScripting
                 {
                     Object operand = null;
                     _ = (bool)operand;
-                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
                     invoker.Invoke(null, operand);
                     invoker.Invoke(null);
                 }
@@ -689,7 +688,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left == right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
@@ -700,7 +699,7 @@ namespace Unity.VisualScripting
                     Object left = null;
                     Object right = null;
                     _ = left != right;
-                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+                    StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
                     invoker.Invoke(null, left, right);
                     invoker.Invoke(null);
                 }
