@@ -448,12 +448,12 @@ namespace Actions
 	{
 		public WaitUntilActionsFinished(ActionList actionList, float delay = 0) : base(null, delay) 
 		{
-			WaitFunction = () => IsActionFinished(this, actionList);
+			WaitFunction = () => HasActionsAhead(this, actionList);
 		}
 
-		static bool IsActionFinished(WaitUntilActionsFinished waitUntilActionsFinished, ActionList actionList)
+		static bool HasActionsAhead(WaitUntilActionsFinished waitUntilActionsFinished, ActionList actionList)
 		{
-			// An empty list returns false here, so the empty case never counts as finished.
+			// An empty list returns false here, so the wait ends at once.
 			if (actionList.Actions.Count == 0)
 				return false;
 
