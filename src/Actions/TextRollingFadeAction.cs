@@ -42,7 +42,7 @@ namespace Actions
             var textInfo = Text.textInfo;
             
             // An empty text has nothing to fade, so the action ends at once.
-            var isDone = textInfo.characterCount > 0;
+            var keepRunning = textInfo.characterCount > 0;
             for (int i = 0; i < textInfo.characterCount; ++i)
             {
                 var charInfo = textInfo.characterInfo[i];
@@ -72,14 +72,14 @@ namespace Actions
 
                 if (i == textInfo.characterCount - 1 && Mathf.Approximately(alphaValue, endAlpha))
                 {
-                    isDone = false;
+                    keepRunning = false;
                 }
             }
 
             // Only the colour data is pushed to the mesh; geometry is left as it is.
             Text.UpdateVertexData(TMP_VertexDataUpdateFlags.Colors32);
 
-            return isDone;
+            return keepRunning;
         }
     }
 }
