@@ -61,11 +61,11 @@ namespace Actions
         public float GetAngle(quaternion start, float3 axis)
         {
             
-            var q0 = SignedAngleAroundAxis(start, quaternion.identity, -axis);
-            var qf = SignedAngleAroundAxis(TargetRotation, quaternion.identity, -axis);
+            var startAngle = SignedAngleAroundAxis(start, quaternion.identity, -axis);
+            var targetAngle = SignedAngleAroundAxis(TargetRotation, quaternion.identity, -axis);
 
 
-            var target = ExtraToTargetRadians(q0, qf, Revolutions) * (Revolutions >= 0 ? 1 : -1);
+            var target = ExtraToTargetRadians(startAngle, targetAngle, Revolutions) * (Revolutions >= 0 ? 1 : -1);
             return 2 * math.PI * Revolutions + (float)target;
         }
         /// <summary>
