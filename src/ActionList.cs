@@ -372,8 +372,7 @@ public class ActionList : MonoBehaviour
             if (sprite != null)
             {
                 Color color = sprite.color;
-                Color newColor = new Color(color.r, color.g, color.b, start + (diff * GetInterpolateMultiplier()));
-                sprite.color = newColor;
+                sprite.color = new Color(color.r, color.g, color.b, start + (diff * GetInterpolateMultiplier()));
             }
         }
 
