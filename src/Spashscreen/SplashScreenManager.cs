@@ -17,7 +17,7 @@ namespace Spashscreen
         private Actions.ActionList actionList = new Actions.ActionList();
 
         private CanvasGroup[] canvasGroups;
-        private int currentCanvasGroup;
+        private int nextCanvasGroupIndex;
 
         // animation variables
         public float FadeInDuration = 1f;
@@ -51,18 +51,18 @@ namespace Spashscreen
         {
             // This fades out every logo already shown, which matters when a skip interrupts a logo
             // that is still visible.
-            for (int i = 0; i < currentCanvasGroup; i++)
+            for (int i = 0; i < nextCanvasGroupIndex; i++)
             {
                 // fade out all the canvas that is already shown
                 actionList.AddAction(new UIFadeAction(canvasGroups[i], 0f, 0.1f, 0f, new EasingInOutQuart()));
             }
 
-            // currentCanvasGroup is increased after indexing, so the index stays within range;
+            // nextCanvasGroupIndex is increased after indexing, so the index stays within range;
             // once the count is used up, the next call loads the scene.
-            if (currentCanvasGroup < canvasGroups.Length)
+            if (nextCanvasGroupIndex < canvasGroups.Length)
             {
                 // animate the next logo
-                AnimationSplashScreen(canvasGroups[currentCanvasGroup++]);
+                AnimationSplashScreen(canvasGroups[nextCanvasGroupIndex++]);
             }
             else
             {
