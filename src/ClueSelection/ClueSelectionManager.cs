@@ -182,11 +182,11 @@ namespace ClueSelection
                 AudioManager.instance.PlaySound(shieldUpSound, AudioType.SFX);
             }));
 
-            // Works out to a 1 s blocking hold for the shield-up sound.
+            // A 1 s blocking hold for the shield-up sound.
             ActionList.AddAction(
                 new EmptyAction
                 {
-                    Duration = 0.75f / 0.75f,
+                    Duration = 1f,
                     Blocking = true,
                 }
             );
